@@ -1,0 +1,820 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace LandaRo
+{
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		private string getIPaddress(int ByteIndex)
+		{
+			string a;
+			byte[] b = new byte[4];
+			if (DetFileOpen)
+			{
+				var binReader = new System.IO.BinaryReader(detector_file);
+
+				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
+				b = binReader.ReadBytes(4);
+				a = b[0] + "." + b[1] + "." + b[2] + "." + b[3];
+
+				if (string.CompareOrdinal(a, "0.0.0.0") == 0)
+				{
+					a = "Unassigned";
+				}
+			}
+			else
+			{
+				a = "";
+			}
+
+			return a;
+		}
+
+		private string getMAC(int ByteIndex)
+		{
+			string a;
+			byte[] b = new byte[6];
+
+			if (DetFileOpen)
+			{
+				var binReader = new System.IO.BinaryReader(detector_file);
+
+				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
+				b = binReader.ReadBytes(6);
+				a = b[0].ToString("x2") + "-" + b[1].ToString("x2") + "-" + b[2].ToString("x2") + "-" + b[3].ToString("x2") + "-" + b[4].ToString("x2") + "-" + b[5].ToString("x2");
+			}
+			else
+			{
+				a = "";
+			}
+
+			return a;
+		}
+
+		private string getString(int ByteIndex, int stringLength)
+		{
+			byte a;
+			string b;
+			bool c;
+			string d;
+			int i;
+			char[] e = new char[35];
+
+			c = false;
+
+			d = "";
+			if (DetFileOpen)
+			{
+				var binReader = new System.IO.BinaryReader(detector_file);
+
+				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
+
+				var loopTo = stringLength;
+				for (i = 1; i <= loopTo; i++)
+				{
+					a = (byte)binReader.ReadByte();
+					if (a >= 127)
+						c = true;
+					else if (a == 0)
+						break;
+					else
+						d = d + Microsoft.VisualBasic.Strings.Chr(a);
+				}
+			}
+			else
+			{
+				d = "";
+			}
+
+			b = d;
+
+			return b;
+		}
+
+		private string getPortConfig(int ByteIndex)
+		{
+			string a;
+			if (DetFileOpen)
+			{
+				switch (GetUint32(Convert.ToUInt32(ByteIndex)))
+				{
+					case 0:
+						{
+							a = "SINGLE";
+							break;
+						}
+
+					case 1:
+						{
+							a = "INLINE";
+							break;
+						}
+
+					case 2:
+						{
+							a = "INDEPENDANT";
+							break;
+						}
+
+					default:
+						{
+							a = "UNDEFINED VALUE";
+							break;
+						}
+				}
+			}
+			else
+			{
+				a = "";
+			}
+
+			return a;
+		}
+
+		private string getVlanMultiTag(int ByteIndex)
+		{
+			string a;
+			uint b = GetUint32(Convert.ToUInt32(ByteIndex));
+			a = (b >> 16).ToString() + ":" + (b & 65535L).ToString();
+
+			return a;
+		}
+
+		private int[] loadDevices()
+		{
+			int a;
+			deviceList b;
+			int c;
+			string d;
+			int[] e;
+			int f;
+			string g;
+			bool h;
+			var i = new int[0 + 1 + 1];
+			devices = new deviceList[0 + 1 + 1, 299 + 1];
+			uint[] j;
+			int k;
+			int[] l;
+			int m, n;
+			int[] tempLoadDevices = { 0, 0 };
+			i = tempLoadDevices;
+			for (f = 0; f <= 1; f++)
+			{
+				for (a = 0; a <= 299; a++)
+				{
+					if (GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 4)) <= 1L)
+					{
+						devices[f, i[f]].devicePort = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 4));
+						devices[f, i[f]].ipAddress = getIPaddress(Convert.ToInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 8));
+						devices[f, i[f]].types = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 12));
+						devices[f, i[f]].tx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 16));
+						devices[f, i[f]].rx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 20));
+						devices[f, i[f]].mac = getMAC(Convert.ToInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + PING_TARGETS));
+						devices[f, i[f]].name = "";
+						devices[f, i[f]].ouiName = ouiLookup(devices[f, i[f]].mac);
+						j = totalTxFrames;
+						k = f;
+						j[k] = Convert.ToUInt32(Conversion.Int(Convert.ToUInt32(j[k]) + devices[f, i[f]].tx_frames));
+						j = totalRxFrames;
+						k = f;
+						j[k] = Convert.ToUInt32(Conversion.Int(Convert.ToUInt32(j[k]) + devices[f, i[f]].rx_frames));
+						l = i;
+						k = f;
+						l[k] = Convert.ToInt32(Conversion.Int(l[k] + 1));
+					}
+				}
+			}
+
+			if (i[0] > i[1])
+			{
+				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[0 + 1 + 1, Conversion.Int(i[0] - 1) + 1]);
+			}
+			else
+			{
+				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[0 + 1 + 1, Conversion.Int(i[1] - 1) + 1]);
+			}
+
+			for (f = 0; f <= 1; f++)
+			{
+				for (a = 0; a <= 299; a++)
+				{
+					d = getIPaddress(Convert.ToInt32(NAMES_BASE + a * 44 + f * 13200 + 4));
+					g = getString(Convert.ToInt32(NAMES_BASE + a * 44 + f * 13200 + 8), 33);
+
+					m = i[f] - 1;
+					for (c = 0; c <= m; c++)
+					{
+						if (string.CompareOrdinal(devices[f, c].ipAddress, d) == 0)
+						{
+							devices[f, c].name = g;
+							break;
+						}
+					}
+				}
+			}
+
+			for (f = 0; f <= 1; f++)
+			{
+				if (i[f] > 1)
+				{
+					do
+					{
+						h = false;
+
+						n = Conversion.Int(i[f] - 1);
+						for (a = 1; a <= n; a++)
+						{
+							if (devices[f, a].tx_frames > devices[f, a - 1].tx_frames)
+							{
+								h = true;
+								b = devices[f, a - 1];
+								devices[f, a - 1] = devices[f, a];
+								devices[f, a] = b;
+							}
+						}
+					}
+					while (h);
+				}
+			}
+
+			e = new int[0 + 1 + 1];
+			e = i;
+
+			return e;
+		}
+
+		private uint getHealthStat(int period, int port, int stat)
+		{
+			int a = (Convert.ToInt32(period) * 56 + port * NUM_EMAIL_DEVICES + stat) * 4;
+			uint b = GetUint32(Convert.ToUInt32(HEALTH_BASE + a));
+
+			return b;
+		}
+
+		private void Button2_Click(object sender, EventArgs e)
+		{
+			if (OpenDetFile())
+			{
+				Cursor.Current = Cursors.WaitCursor;
+				if (GetUint32(0) == 0x5AA5A55A)
+				{
+					string detReportPath = DetReportGen();
+					detToCSV();
+
+					Cursor.Current = Cursors.Default;
+					detector_file.Close();
+					System.Diagnostics.Process.Start(detReportPath);
+				}
+				else
+				{
+					Microsoft.VisualBasic.Interaction.MsgBox(srRFCFileEmpty, MsgBoxStyle.Exclamation);
+				}
+			}
+		}
+
+		private byte[] ReverseBytes(byte[] inArray)
+		{
+			int X = Conversion.Int(inArray.Length) - 1;
+
+			byte temp;
+
+			var loopTo = X / 2;
+			for (int i = 0; i <= loopTo; i++)
+			{
+				temp = inArray[i];
+				inArray[i] = inArray[X];
+				inArray[X] = temp;
+				X = Conversion.Int(X - 1);
+			}
+
+			return inArray;
+		}
+
+		private System.Data.DataTable GetDataTable()
+		{
+			System.Data.DataColumn workCol, workCol2;
+			System.Data.DataRow workRow;
+			System.Data.DataTable workTable = new System.Data.DataTable("MyDataTable");
+
+
+			workCol = new System.Data.DataColumn("ID", System.Type.GetType("System.Int32"));
+			workTable.Columns.Add(workCol);
+
+			workCol2 = new System.Data.DataColumn("Name", System.Type.GetType("System.String"));
+			workTable.Columns.Add(workCol2);
+
+			var loopTo = 4;
+			for (int i = 0; i <= loopTo; i++)
+			{
+				workRow = workTable.NewRow();
+				workRow["ID"] = i;
+				workRow["Name"] = "Some Text " + i.ToString();
+				workTable.Rows.Add(workRow);
+			}
+
+			workTable.AcceptChanges();
+
+
+			return workTable;
+		}
+
+		private void printSetup(ref iTextSharp.text.Document pdfDoc, int portNum)
+		{
+			iTextSharp.text.pdf.PdfPCell cell;
+			double t;
+
+			iTextSharp.text.pdf.PdfPTable setupDataTable = new iTextSharp.text.pdf.PdfPTable(2);
+			int[] columnWidths = { 0, 0 };
+
+
+			setupDataTable.HorizontalAlignment = iTextSharp.text.Element.ALIGN_LEFT;
+			setupDataTable.TotalWidth = 200f;
+			setupDataTable.LockedWidth = true;
+			columnWidths[0] = 1;
+			columnWidths[1] = 2;
+			setupDataTable.SetWidths(columnWidths);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srMAC, font8));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getMAC(Convert.ToInt32(MAC1 + 6 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srIPAddress, localfontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(IP1 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srSubnet, localfontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(SUBNET1 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srGateway, localfontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(GATEWAY1 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srDHCP, fontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DHCP1 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srWINS, fontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(WINS1 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS1", fontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS11 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS2", fontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS12 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS3", fontPortCfg));
+			setupDataTable.AddCell(cell);
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS13 + 4 * portNum)), fontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srLeaseTime, localfontPortCfg));
+			setupDataTable.AddCell(cell);
+			t = GetUint32(Convert.ToUInt32(LEASE1 + 4 * portNum)) / 1000.0;
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(t.ToString("0.0") + " " + srSeconds, localfontPortCfg));
+			setupDataTable.AddCell(cell);
+
+			pdfDoc.Add(setupDataTable);
+		}
+
+		private void printSetupCSV(ref System.IO.StreamWriter CSVDoc, int portNum, string portLabel)
+		{
+			double t;
+
+			iTextSharp.text.pdf.PdfPTable setupDataTable = new iTextSharp.text.pdf.PdfPTable(2);
+			int[] columnWidths = { 0, 0 };
+
+			CSVDoc.WriteLine("Port " + portLabel + " Setting,Value");
+			CSVDoc.WriteLine(srMAC + "," + getMAC(Convert.ToInt32(MAC1 + 6 * portNum)));
+			CSVDoc.WriteLine(srIPAddress + "," + getIPaddress(Convert.ToInt32(IP1 + 4 * portNum)));
+			CSVDoc.WriteLine(srSubnet + "," + getIPaddress(Convert.ToInt32(SUBNET1 + 4 * portNum)));
+			CSVDoc.WriteLine(srGateway + "," + getIPaddress(Convert.ToInt32(GATEWAY1 + 4 * portNum)));
+			CSVDoc.WriteLine(srDHCP + "," + getIPaddress(Convert.ToInt32(DHCP1 + 4 * portNum)));
+			CSVDoc.WriteLine(srWINS + "," + getIPaddress(Convert.ToInt32(WINS1 + 4 * portNum)));
+			CSVDoc.WriteLine("DNS1," + getIPaddress(Convert.ToInt32(DNS11 + 4 * portNum)));
+			CSVDoc.WriteLine("DNS2," + getIPaddress(Convert.ToInt32(DNS12 + 4 * portNum)));
+			CSVDoc.WriteLine("DNS3," + getIPaddress(Convert.ToInt32(DNS13 + 4 * portNum)));
+			t = GetUint32(Convert.ToUInt32(LEASE1 + 4 * portNum)) / 1000.0;
+			CSVDoc.WriteLine(srLeaseTime + "," + t.ToString("0.0") + " Seconds");
+		}
+
+		private string DetReportGen()
+		{
+			iTextSharp.text.Chunk horizontalLine;
+
+			string outValue;
+			int[] loadedDeviceSizes;
+			iTextSharp.text.Document pdfDoc = new iTextSharp.text.Document(iTextSharp.text.PageSize.LETTER);
+			iTextSharp.text.pdf.PdfPTable customPicTable;
+			iTextSharp.text.Image pic;
+			int numOfPorts = Convert.ToInt32(GetUint32(596));
+
+			// Create the writer
+			iTextSharp.text.pdf.draw.LineSeparator hl;
+			PORT linkPort = getLinkPort();
+
+			var writer = iTextSharp.text.pdf.PdfWriter.GetInstance(pdfDoc, new System.IO.FileStream(detReportPath + "PDF", System.IO.FileMode.Create));
+
+			// Open it to start writing
+			pdfDoc.Open();
+
+			// Insert the Custom Picture if it exists
+
+			if (System.IO.File.Exists(Application.StartupPath + "\\datafiles\\custicon.jpg"))
+			{
+				pic = iTextSharp.text.Image.GetInstance(Application.StartupPath + "\\datafiles\\custicon.jpg");
+				pic.ScaleAbsolute(100f, 100f);
+
+				customPicTable = new iTextSharp.text.pdf.PdfPTable(1);
+				customPicTable.DefaultCell.Border = 0;
+				customPicTable.DefaultCell.HorizontalAlignment = iTextSharp.text.Element.ALIGN_CENTER;
+				customPicTable.HorizontalAlignment = iTextSharp.text.Element.ALIGN_RIGHT;
+				customPicTable.TotalWidth = 75f;
+				customPicTable.LockedWidth = true;
+				customPicTable.AddCell(pic);
+				pdfDoc.Add(customPicTable);
+			}
+
+			// Create a new paragraph, 16-font. Fill it with the title of our PDF
+
+			pdfDoc.Add(new iTextSharp.text.Paragraph(srDetReportTitle, localFont16));
+
+
+			// Put some space between the title and date
+
+			pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+
+
+			// Create a new paragraph. Fill it with the .det file date
+
+			Int64 pdate;
+			pdate = getLong(384000);
+			if (pdate > 0)
+			{
+				outValue = fileGetDate(pdate, "g");
+			}
+			else
+			{
+				var fileDate = new System.IO.FileInfo(detReportPath + "det");
+				System.DateTime saveFileDate = fileDate.LastWriteTime;
+				outValue = saveFileDate.ToString();
+			}
+
+			pdfDoc.Add(new iTextSharp.text.Paragraph(srDetFileDate + outValue, localFont8));
+
+
+			// Create a new paragraph. Fill it with today's date and time
+
+			outValue = DateAndTime.Now.ToShortDateString() + " " + DateAndTime.Now.ToLongTimeString();
+
+			pdfDoc.Add(new iTextSharp.text.Paragraph(srDetReportDate + outValue, localFont8));
+
+			// Create a line to separate items
+
+			hl = new iTextSharp.text.pdf.draw.LineSeparator();
+			hl.LineWidth = 1f;
+			hl.Offset = 0f;
+			hl.Percentage = 100f;
+			hl.LineColor = iTextSharp.text.BaseColor.BLUE;
+			horizontalLine = new iTextSharp.text.Chunk(hl);
+
+			if (CheckBoxSetup.CheckState == CheckState.Checked)
+			{
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+
+				// Add a horizontal line for item separation
+				pdfDoc.Add(horizontalLine);
+
+				// Create a new setup paragraph
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srSetup, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srPortConfig + ": " + getPortConfig(596), localFont8));
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+
+				// only output Port headings if the tester has dual ports
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", fontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				}
+
+				// add the port1 setup table
+				printSetup(ref pdfDoc, 0);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printSetup(ref pdfDoc, 1);
+				}
+			}
+
+			if (CheckBoxLinkConfig.CheckState == CheckState.Checked)
+			{
+				// start Link Config on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srLinkConfig, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printLinkConfiguration(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port1)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printLinkConfiguration(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printLinkConfiguration(ref pdfDoc, 1);
+				}
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printLinkConfiguration(ref pdfDoc, 1);
+				}
+			}
+
+			if (CheckBoxVitals.CheckState == CheckState.Checked)
+			{
+				// start vitals on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srVitals, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printPortVitals(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port1)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printPortVitals(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printPortVitals(ref pdfDoc, 1);
+				}
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printPortVitals(ref pdfDoc, 1);
+				}
+			}
+
+			// Retrieve the device list
+			loadedDeviceSizes = new int[0 + 1 + 1];
+			loadedDeviceSizes = loadDevices();
+
+			if (CheckBoxExpert.CheckState == CheckState.Checked)
+			{
+				// start expert on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srExpert, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printExpert(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port1)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printExpert(ref pdfDoc, 0);
+				}
+				else if (linkPort == PORT.port2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printExpert(ref pdfDoc, 1);
+				}
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printExpert(ref pdfDoc, 1);
+				}
+			}
+
+			if (CheckBoxProtocols.CheckState == CheckState.Checked)
+			{
+				// start protocols on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srProtocols, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printProtocolCounts(ref pdfDoc, PORT.port1, HEALTH_PERIOD.health_total);
+				}
+				else if (linkPort == PORT.port1)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printProtocolCounts(ref pdfDoc, PORT.port1, HEALTH_PERIOD.health_total);
+				}
+				else if (linkPort == PORT.port2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printProtocolCounts(ref pdfDoc, PORT.port2, HEALTH_PERIOD.health_total);
+				}
+
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printProtocolCounts(ref pdfDoc, PORT.port2, HEALTH_PERIOD.health_total);
+				}
+			}
+
+			if (CheckBoxTopTalkers.CheckState == CheckState.Checked)
+			{
+				// start Top Talkers on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srTopTalkers, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printTopTalkers(ref pdfDoc, 0, loadedDeviceSizes[0]);
+				}
+				else
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printTopTalkers(ref pdfDoc, 0, loadedDeviceSizes[0]);
+				}
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printTopTalkers(ref pdfDoc, 1, loadedDeviceSizes[1]);
+				}
+			}
+
+			if (CheckBoxDevices.CheckState == CheckState.Checked)
+			{
+				// start devices on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srDevices, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 1", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printServers(ref pdfDoc, 0, loadedDeviceSizes[0]);
+				}
+				else
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printServers(ref pdfDoc, 0, loadedDeviceSizes[0]);
+				}
+
+				if (numOfPorts == 2)
+				{
+					pdfDoc.Add(new iTextSharp.text.Paragraph(srPort + " 2", localfontPortCfgBold));
+					pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+					printServers(ref pdfDoc, 1, loadedDeviceSizes[1]);
+				}
+			}
+
+			if (CheckBoxPingTrace.CheckState == CheckState.Checked)
+			{
+				// start Pingtrace on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srPingTrace, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				printPingTrace(ref pdfDoc);
+			}
+
+			if (CheckBoxEmail.CheckState == CheckState.Checked)
+			{
+				// start email section on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srEmail, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				printEmail(ref pdfDoc);
+			}
+
+			if (CheckBoxVoIP.CheckState == CheckState.Checked)
+			{
+				// start VoIP section on a new page
+
+				pdfDoc.NewPage();
+
+				// Put some space between sections
+
+				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
+				pdfDoc.Add(horizontalLine);
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srVOIP, localFont12));
+				pdfDoc.Add(horizontalLine);
+
+				printVoIP(ref pdfDoc);
+			}
+
+			// close the document
+
+			pdfDoc.Close();
+
+			// Return a pdf name and path to the caller
+
+			return detReportPath + "PDF";
+		}
+	}
+}

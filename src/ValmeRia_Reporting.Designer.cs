@@ -1,0 +1,681 @@
+namespace LandaRo {
+    using System;
+    using System.Windows.Forms;
+    using Microsoft.VisualBasic.CompilerServices;
+    
+    
+    public partial class Form1 : System.Windows.Forms.Form {
+        private void printPortVitals(ref iTextSharp.text.Document pdfDoc, int portNum) {
+            iTextSharp.text.pdf.PdfPTable pptable = new iTextSharp.text.pdf.PdfPTable(2);
+            int[] iArr = new int[2];
+            pptable.HorizontalAlignment = 0;
+            pptable.TotalWidth = 250f;
+            pptable.LockedWidth = true;
+            iArr[0] = 3;
+            iArr[1] = 2;
+            pptable.SetWidths(iArr);
+
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srElapsedTime, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, 0) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTimeUnlinked, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, 1) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srMaxFrame, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 24).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTotalHealth, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(" ", this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodFrames, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 2).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srPause, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 4).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUnicast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 5).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srMulticast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 6).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srBroadcast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 7).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodBytes, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 3).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srBadFrames, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 9).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUndersized, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 12).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srOversized, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 13).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srAlignment, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 11).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCollision, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 8).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCRC, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 10).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srFragment, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 15).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srIPV6Errors, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 27).ToString(), this.fontPortCfg)));
+
+            pdfDoc.Add((iTextSharp.text.IElement)pptable);
+        }
+
+        private void printPortVitalsCSV(ref System.IO.StreamWriter CSVDoc, int portNum) {
+            CSVDoc.WriteLine("Elapsed Time,," + ((double)this.getHealthStat(0, portNum, 0) / 1000.0).ToString("0.0") + " Seconds");
+            CSVDoc.WriteLine("Time Unlinked,," + ((double)this.getHealthStat(0, portNum, 1) / 1000.0).ToString("0.0") + " Seconds");
+            CSVDoc.WriteLine("Max Frame Size,," + this.getHealthStat(0, portNum, 24).ToString());
+            CSVDoc.WriteLine("Total Health,");
+            CSVDoc.WriteLine("Good Frames,," + this.getHealthStat(0, portNum, 2).ToString());
+            CSVDoc.WriteLine(",Pause," + this.getHealthStat(0, portNum, 4).ToString());
+            CSVDoc.WriteLine(",Unicast," + this.getHealthStat(0, portNum, 5).ToString());
+            CSVDoc.WriteLine(",Multicast," + this.getHealthStat(0, portNum, 6).ToString());
+            CSVDoc.WriteLine(",Broadcast," + this.getHealthStat(0, portNum, 7).ToString());
+            CSVDoc.WriteLine("Good Bytes,," + this.getHealthStat(0, portNum, 3).ToString());
+            CSVDoc.WriteLine("Bad Frames,," + this.getHealthStat(0, portNum, 9).ToString());
+            CSVDoc.WriteLine(",Undersized," + this.getHealthStat(0, portNum, 12).ToString());
+            CSVDoc.WriteLine(",Oversized," + this.getHealthStat(0, portNum, 13).ToString());
+            CSVDoc.WriteLine(",Alignment," + this.getHealthStat(0, portNum, 11).ToString());
+            CSVDoc.WriteLine(",Collision," + this.getHealthStat(0, portNum, 8).ToString());
+            CSVDoc.WriteLine(",CRC," + this.getHealthStat(0, portNum, 10).ToString());
+            CSVDoc.WriteLine(",Fragment," + this.getHealthStat(0, portNum, 15).ToString());
+            CSVDoc.WriteLine(",IPV6 Errors," + this.getHealthStat(0, portNum, 27).ToString());
+        }
+
+        private void printTopTalkers(ref iTextSharp.text.Document pdfDoc, int portNum, int deviceCount) {
+            iTextSharp.text.pdf.draw.LineSeparator ls = new iTextSharp.text.pdf.draw.LineSeparator();
+            ls.LineWidth = 1f;
+            ls.Offset = 0f;
+            ls.Percentage = 100f;
+            ls.LineColor = (iTextSharp.text.BaseColor)iTextSharp.text.BaseColor.BLUE;
+
+            // We use a Chunk to hold the LineSeparator
+            iTextSharp.text.Chunk c = new iTextSharp.text.Chunk(ls);
+            int i = 0;
+            while (i <= deviceCount - 1) {
+                pdfDoc.Add(c);
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].mac.ToString(), fontPortCfg));
+                if (!string.IsNullOrEmpty(this.devices[portNum, i].ouiName))
+                    pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].ouiName, fontPortCfg));
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].ipAddress.ToString(), fontPortCfg));
+                if (!string.IsNullOrEmpty(this.devices[portNum, i].name))
+                    pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].name.ToString(), fontPortCfg));
+
+                string txPercentage = this.getTxPercentage(this.devices[portNum, i].tx_frames, this.totalTxFrames[portNum]);
+                iTextSharp.text.Document thisDocument = pdfDoc;
+                string[] strArray = new string[] { "Tx= ", this.devices[portNum, i].tx_frames.ToString(), " ", this.srFrames, "(", txPercentage, ")" };
+                thisDocument.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(string.Concat(strArray), this.localfontPortCfg));
+                pdfDoc.Add(c);
+                i++;
+            }
+        }
+
+        private void printTopTalkersCSV(ref System.IO.StreamWriter CSVDoc, int portNum, int deviceCount) {
+            string str = "";
+            CSVDoc.WriteLine("MAC,OUI Name,IP Address,Device Name,Tx Frames, Tx Frames %");
+            for (int i = 0; i <= (deviceCount - 1); i++)
+            {
+                string txPercentage = this.getTxPercentage(this.devices[portNum, i].tx_frames, this.totalTxFrames[portNum]);
+                str = this.devices[portNum, i].mac.ToString();
+                string[] strArray = new string[] { str, ",\"", this.devices[portNum, i].ouiName, "\",", this.devices[portNum, i].ipAddress, ",\"", this.devices[portNum, i].name, "\",", this.devices[portNum, i].tx_frames.ToString(), ",", txPercentage };
+                str = string.Concat(strArray);
+                CSVDoc.WriteLine(str);
+            }
+        }
+
+        private void printServers(ref iTextSharp.text.Document pdfDoc, int portNum, int deviceCount) {
+            pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srServers, this.localFont12));
+            pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(" ", this.font8));
+            bool serverType = false;
+            int count = 0;
+            int i = 0;
+            iTextSharp.text.Paragraph[] servers = null;
+            while (i <= deviceCount - 1) {
+                if ((devices[portNum, i].types & 1U) > 0L) {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+
+            int j;
+            if (count > 0) {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "DHCP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++) {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+
+            count = 0;
+            i = 0;
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 2) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "POP3", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+
+            count = 0;
+            i = 0;
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 4) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "SMTP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 8) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "HTTP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & DNS_SERVER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "DNS", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 32) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "FTP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & GOPHER_SERVER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + this.srGopher, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & TFTP_SERVER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "TFTP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & SQL_SERVER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "SQL", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & NTP_SERVER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "NTP", this.font12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & VoIP_SIP_SVR_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 2);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + this.srVOIP, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & VoIP_DEVICE_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 1);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srVOIPDevices, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types >> 1 & PRINTER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 1);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srRouters, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & PRINTER_TYPE) > 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 1);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srPrinters, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+            count = 0;
+
+
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if (devices[portNum, i].types == 0)
+                {
+                    serverType = true;
+                    count++;
+                    servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
+                    servers[count] = this.printServer(portNum, i, 1);
+                }
+                i++;
+            }
+            if (count > 0)
+            {
+                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srOthers, this.localFont12));
+                int num2 = 1;
+                int num3 = count;
+                for (j = num2; j <= num3; j++)
+                {
+                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                }
+            }
+        }
+
+
+        private void printServersCSV(ref System.IO.StreamWriter CSVDoc, int portNum, int deviceCount)
+        {
+            CSVDoc.WriteLine("Server Type,MAC,OUI Name,IP Address,Device Name,Tx Frames,Rx Frames");
+            bool serverType = false;
+            int count = 0;
+            int i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 1) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "DHCP Server");
+                }
+                i++;
+            }
+
+            count = 0;
+            i = 0;
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 2) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "POP3 Server");
+                }
+                i++;
+            }
+
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 4) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "SMTP Server");
+                }
+                i++;
+            }
+
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & 8) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "HTTP Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & DNS_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "DNS Server");
+                }
+                i++;
+            }
+
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & FTP_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "FTP Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & GOPHER_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "GOPHER Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & TFTP_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "TFTP Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & SQL_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "SQL Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & NTP_SERVER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "NTP Server");
+                }
+                i++;
+            }
+            count = 0;
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & VoIP_SIP_SVR_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "VOIP SIP Server");
+                }
+                i++;
+            }
+            count = 0;
+            i = 0;
+
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & VoIP_DEVICE_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "VOIP Device");
+                }
+                i++;
+            }
+            count = 0;
+
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types >> 1 & PRINTER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "Router");
+                }
+                i++;
+            }
+            count = 0;
+
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if ((devices[portNum, i].types & PRINTER_TYPE) > 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "Printer");
+                }
+                i++;
+            }
+            count = 0;
+
+            i = 0;
+
+            while (i <= deviceCount - 1)
+            {
+                if (devices[portNum, i].types == 0)
+                {
+                    printServerCSV(ref CSVDoc, portNum, i, "Other");
+                }
+                i++;
+            }
+
+        }
+    }
+}
