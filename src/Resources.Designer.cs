@@ -54,6 +54,13 @@ namespace LandaRo.My.Resources {
             }
         }
         
+        internal static global::System.Drawing.Icon dalrovo {
+            get {
+                object obj = ResourceManager.GetObject("dalrovo", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
+        }
+        
         internal static string NCON_BlackBox {
             get {
                 return ResourceManager.GetString("NCON_BlackBox", resourceCulture);

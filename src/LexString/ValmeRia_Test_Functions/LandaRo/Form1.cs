@@ -22,6 +22,13 @@ namespace LandaRo
         public Form1()
         {
             InitializeComponent();
+            Load += Form1_Load;
+            Button2.Click += Button2_Click;
+            Button3.Click += Button3_Click;
+            ButtonRfcSave.Click += ButtonRfcSave_Click;
+            buttonLoadLogo.Click += buttonLoadLogo_Click;
+            ButtonLoadLogoDet.Click += ButtonLoadLogoDet_Click;
+            OpenFileLogo.FileOk += OpenFileLogo_FileOk;
 
             file_line_rewrite_count = 0;
             le_transfer_type = DATA_TRANSFER_NONE;
