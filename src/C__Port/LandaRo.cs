@@ -219,7 +219,7 @@ namespace LandaRo
             }
             if (intConfig == (int)PORT_CONFIG.portIndependant)
             {
-                printSetupCSV(ref localWrite, 0, "2");
+                printSetupCSV(ref localWrite, 1, "2");
             }
 
             localWrite.WriteLine();

@@ -163,8 +163,11 @@ namespace LandaRo
             wireshark_data = le_wireshark_socket.EndReceive(result, ref le_wireshark_endpoint);
             if ((transferingWiresharkFile))
             {
+                // the socket's thread hands the block to the UI thread, where the worker completes
+                BeginInvoke(new MethodInvoker(() => {
                 Cursor.Current = Cursors.WaitCursor;
                 WiresharkWorker.RunWorkerAsync();
+                }));
             }
 
 

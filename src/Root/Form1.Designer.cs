@@ -153,6 +153,8 @@ namespace LandaRo
 			bool h;
 			var i = new int[0 + 1 + 1];
 			devices = new deviceList[0 + 1 + 1, 299 + 1];
+			totalTxFrames = new uint[2];
+			totalRxFrames = new uint[2];
 			uint[] j;
 			int k;
 			int[] l;

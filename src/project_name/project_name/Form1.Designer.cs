@@ -32,13 +32,13 @@ namespace LandaRo
                                     switch (GetUint32((uint)(PROTOCOL_BASE + (level * 1664) + (protocol * 52) + 4)))
                                     {
                                         case 0:
-                                            CSVDoc.WriteLine(srRFC894 + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                            CSVDoc.WriteLine(srRFC894 + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
                                             break;
                                         case 1:
-                                            CSVDoc.WriteLine(srLLCSTP + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                            CSVDoc.WriteLine(srLLCSTP + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
                                             break;
                                         case 2:
-                                            CSVDoc.WriteLine(srLLCSNAP + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                            CSVDoc.WriteLine(srLLCSNAP + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
                                             break;
                                         case 3:
                                             CSVDoc.WriteLine("LLC,,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
@@ -73,7 +73,7 @@ namespace LandaRo
                                     else if (etherType == VoIP_RTP_SVR_TYPE)
                                     {
                                         //if protocol is 0x0800 (0000.1000.xxxx.xxxx) IPv4
-                                        CSVDoc.WriteLine(srIPv4 + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                        CSVDoc.WriteLine(srIPv4 + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
 
                                         //print breakdown of types of IP frames
                                         for (nextLevel = 0; nextLevel <= 31; nextLevel++)
@@ -88,11 +88,11 @@ namespace LandaRo
                                                 }
                                                 else if (ipType == 2)//IPv4 IGMP
                                                 {
-                                                    CSVDoc.WriteLine(srIGMP + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srIGMP + ",," + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
                                                 }
                                                 else if (ipType == 17)//IPv4 UDP
                                                 {
-                                                    CSVDoc.WriteLine(srUDP + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srUDP + ",," + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
 
                                                     for (i = 0; i <= 31; i++)
                                                     {
@@ -107,7 +107,7 @@ namespace LandaRo
                                                 }
                                                 else if (ipType == 6)//IPv4 TCP
                                                 {
-                                                    CSVDoc.WriteLine(srTCP + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srTCP + ",," + getProtocolFrameCount(4, nextLevel, portNum, timePeriod) + "," + getFramePercentage(4, nextLevel, portNum, timePeriod, allLevelCount));
                                                     for (i = 0; i <= 31; i++)
                                                     {
                                                         if (GetBool((uint)(PROTOCOL_BASE + (6 * 1664) + (i * 52))))
@@ -133,12 +133,12 @@ namespace LandaRo
                                     else if (etherType == 0x0806)
                                     {
                                         //if protocol is 0x806 (0000.1000.0000.0110) ARP
-                                        CSVDoc.WriteLine(srARP + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                        CSVDoc.WriteLine(srARP + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
                                     }
                                     else if (etherType == 0x86DD) 
                                     {
                                         //if protocol is 0x86DD (1000.0110.1101.1101) IPv6
-                                        CSVDoc.WriteLine(srIPv6 + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
+                                        CSVDoc.WriteLine(srIPv6 + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
 
                                         //print breakdown of types of IPv6 frames
                                         for (nextLevel = 0; nextLevel <= 31; nextLevel++)
@@ -153,11 +153,11 @@ namespace LandaRo
                                                 }
                                                 else if (ip6Type == 2)//IPv6 IGMP
                                                 {
-                                                    CSVDoc.WriteLine(srIGMP + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srIGMP + ",," + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
                                                 }
                                                 else if (ip6Type == 17)//IPv6 UDP
                                                 {
-                                                    CSVDoc.WriteLine(srUDP + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srUDP + ",," + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
 
                                                     for (i = 0; i <= 31; i++)
                                                     {
@@ -172,7 +172,7 @@ namespace LandaRo
                                                 }
                                                 else if (ip6Type == 6)//IPv6 TCP
                                                 {
-                                                    CSVDoc.WriteLine(srTCP + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
+                                                    CSVDoc.WriteLine("," + srTCP + ",," + getProtocolFrameCount(7, nextLevel, portNum, timePeriod) + "," + getFramePercentage(7, nextLevel, portNum, timePeriod, allLevelCount));
                                                     for (i = 0; i <= 31; i++)
                                                     {
                                                         if (GetBool((uint)(PROTOCOL_BASE + (9 * 1664) + (i * 52))))
