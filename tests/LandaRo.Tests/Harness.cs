@@ -129,6 +129,18 @@ namespace LandaRo.Tests
 
     internal static class App
     {
+        // Under the test host the program's StartupPath is the host's folder: the program's data goes there too.
+        static App()
+        {
+            string output = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "datafiles"));
+            foreach (string file in Directory.GetFiles(Path.Combine(output, "datafiles")))
+            {
+                File.Copy(file, Path.Combine(Application.StartupPath, "datafiles", Path.GetFileName(file)), true);
+            }
+            File.Copy(Path.Combine(output, "BabelStoneHan.ttf"), Path.Combine(Application.StartupPath, "BabelStoneHan.ttf"), true);
+        }
+
         // Form1 as the program starts it: created, then shown as the main window.
         public static Form1 Start()
         {
