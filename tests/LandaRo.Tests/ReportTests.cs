@@ -218,6 +218,30 @@ namespace LandaRo.Tests
         }
 
         [Fact]
+        public void AChineseUserInterfaceReportsWithTheCjkFont()
+        {
+            string dir = App.TempDir();
+            string path = DetectorFile().Save(dir, "site.det");
+            Ui.Run(() =>
+            {
+                System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+                System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("zh-Hans");
+                try
+                {
+                    Form1 form = App.Start();
+                    Assert.True(App.Get<Label>(form, "Label21").Visible);
+                    MakeReport(form, "ButtonDetectorReport", "Button2", path);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+                }
+            });
+            Assert.Contains("ValmeRia Network Detector Report", Run("pdftotext", "\"" + Path.Combine(dir, "site.PDF") + "\" -"));
+            Assert.Contains("Identity-H", Run("pdffonts", "\"" + Path.Combine(dir, "site.PDF") + "\""));
+        }
+
+        [Fact]
         public void AFileWithoutTheMarkGivesItsMessage()
         {
             string dir = App.TempDir();
