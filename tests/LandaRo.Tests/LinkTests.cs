@@ -43,55 +43,31 @@ namespace LandaRo.Tests
             });
         }
 
-        [Fact]
-        public void DetectorSlotDownloadIsTheSlotPlusTheSaveDate()
+        [Theory]
+        [InlineData("--det", 2, 384000, "ButtonDetectorReport", "NumericUpDown2", "ButtonDetSave", "The detector file was saved.")]
+        [InlineData("--rfc", 1, 25600, "ButtonRFC2544Report", "NumericUpDown3", "ButtonRfcSave", "The RFC2544 file was saved.")]
+        public void SlotDownloadIsTheSlotPlusTheSaveDate(string option, int slot, int length, string panel, string slotBox, string button, string success)
         {
             string dir = App.TempDir();
-            byte[] slot2 = Pattern(384000, 3);
-            File.WriteAllBytes(Path.Combine(dir, "slot2.det"), slot2.Concat(new byte[100]).ToArray());
-            using (var tester = new Tester("--det", "2=" + Path.Combine(dir, "slot2.det")))
+            byte[] data = Pattern(length, slot);
+            File.WriteAllBytes(Path.Combine(dir, "slot"), data.Concat(new byte[100]).ToArray());
+            using (var tester = new Tester(option, slot + "=" + Path.Combine(dir, "slot")))
             {
                 Ui.Run(() =>
                 {
                     Form1 form = App.Start();
                     App.Connect(form, tester.Port);
-                    App.Click(form, "ButtonDetectorReport");
-                    App.Get<NumericUpDown>(form, "NumericUpDown2").Value = 2;
-                    string saved = Path.Combine(dir, "saved.det");
+                    App.Click(form, panel);
+                    App.Get<NumericUpDown>(form, slotBox).Value = slot;
+                    string saved = Path.Combine(dir, "saved." + option.Substring(2));
                     Ui.FileAnswers.Enqueue(saved);
                     long before = DateTime.Now.Ticks;
-                    App.Click(form, "ButtonDetSave");
-                    Ui.WaitForMessage("The detector file was saved.", 60000);
+                    App.Click(form, button);
+                    Ui.WaitForMessage(success, 60000);
                     byte[] file = File.ReadAllBytes(saved);
-                    Assert.Equal(384000 + 8, file.Length);
-                    Assert.Equal(slot2, file.Take(384000));
-                    long ticks = BitConverter.ToInt64(file, 384000);
-                    Assert.InRange(ticks, before, DateTime.Now.Ticks);
-                });
-            }
-        }
-
-        [Fact]
-        public void RfcSlotDownloadIsTheSlotPlusTheSaveDate()
-        {
-            string dir = App.TempDir();
-            byte[] slot1 = Pattern(25600, 5);
-            File.WriteAllBytes(Path.Combine(dir, "slot1.rfc"), slot1);
-            using (var tester = new Tester("--rfc", "1=" + Path.Combine(dir, "slot1.rfc")))
-            {
-                Ui.Run(() =>
-                {
-                    Form1 form = App.Start();
-                    App.Connect(form, tester.Port);
-                    App.Click(form, "ButtonRFC2544Report");
-                    App.Get<NumericUpDown>(form, "NumericUpDown3").Value = 1;
-                    string saved = Path.Combine(dir, "saved.rfc");
-                    Ui.FileAnswers.Enqueue(saved);
-                    App.Click(form, "ButtonRfcSave");
-                    Ui.WaitForMessage("The RFC2544 file was saved.", 30000);
-                    byte[] file = File.ReadAllBytes(saved);
-                    Assert.Equal(25600 + 8, file.Length);
-                    Assert.Equal(slot1, file.Take(25600));
+                    Assert.Equal(length + 8, file.Length);
+                    Assert.Equal(data, file.Take(length));
+                    Assert.InRange(BitConverter.ToInt64(file, length), before, DateTime.Now.Ticks);
                 });
             }
         }
