@@ -60,7 +60,7 @@ namespace LandaRo
                     CSVDoc.WriteLine(text);
                     server++;
                 }
-                while (server <= 4);
+                while (server < pop3Servers || server < smtpServers);
             }
         }
 
@@ -148,8 +148,8 @@ namespace LandaRo
                     pdfPTable.AddCell(new iTextSharp.text.Phrase(GetUint32((uint)(VOIP_BASE + phone * 1192 + 1048)).ToString(), this.fontPortCfg));
 
                     pdfPTable.AddCell(new iTextSharp.text.Phrase(this.srJitter, this.localfontPortCfg));
-                    pdfPTable.AddCell(new iTextSharp.text.Phrase((((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1144))) / 640000.0 - 0.005).ToString("0.00"), this.fontPortCfg));
-                    pdfPTable.AddCell(new iTextSharp.text.Phrase((((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1068))) / 640000.0 - 0.005).ToString("0.00"), this.fontPortCfg));
+                    pdfPTable.AddCell(new iTextSharp.text.Phrase(System.Math.Max(0.0, ((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1144))) / 640000.0 - 0.005).ToString("0.00"), this.fontPortCfg));
+                    pdfPTable.AddCell(new iTextSharp.text.Phrase(System.Math.Max(0.0, ((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1068))) / 640000.0 - 0.005).ToString("0.00"), this.fontPortCfg));
 
                     pdfDoc.Add(pdfPTable);
                 }
@@ -177,11 +177,11 @@ namespace LandaRo
                 tempArr[1] = getString(VOIP_BASE + phone * 1192 + 55, 51);
                 tempArr[2] = getMAC(VOIP_BASE + phone * 1192 + 1148);
                 tempArr[3] = getIPaddress(VOIP_BASE + phone * 1192 + 1156);
-                tempArr[4] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1160)).ToString();
+                tempArr[4] = GetUint16((uint)(VOIP_BASE + phone * 1192 + 1160)).ToString();
                 tempArr[5] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1164)).ToString();
                 tempArr[6] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1180)).ToString();
-                tempArr[7] = getIPaddress(VOIP_BASE + phone * 1192 + 1172) + ":" + GetUint32((uint)(VOIP_BASE + phone * 1192 + 1176)).ToString();
-                tempArr[8] = getIPaddress(VOIP_BASE + phone * 1192 + 1184) + ":" + GetUint32((uint)(VOIP_BASE + phone * 1192 + 1188)).ToString();
+                tempArr[7] = getIPaddress(VOIP_BASE + phone * 1192 + 1172) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1176)).ToString();
+                tempArr[8] = getIPaddress(VOIP_BASE + phone * 1192 + 1184) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1188)).ToString();
                 tempArr[9] = getString(VOIP_BASE + phone * 1192 + 372, 51);
                 tempArr[10] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 988)).ToString();
                 tempArr[11] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 992)).ToString();
@@ -194,23 +194,23 @@ namespace LandaRo
                     string direction = !(GetBool((uint)(VOIP_BASE + phone * 1192 + 972)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 980))) ? this.srOutgoing : this.srIncoming;
                     string[] tempArr1 = new string[21]
                     {
-                        ",,,",
+                        ",,,,,,,,,,,",
                         when + this.srCall + direction,
                         getString(VOIP_BASE + phone * 1192 + 796, 51),
                         getString(VOIP_BASE + phone * 1192 + 479, 51),
                         getString(VOIP_BASE + phone * 1192 + 632, 51),
-                        getIPaddress(VOIP_BASE + phone * 1192 + HEALTH_BASE),
+                        getIPaddress(VOIP_BASE + phone * 1192 + SUBNET2),
                         getString(GATEWAY2, 51),
-                        getIPaddress(VOIP_BASE + phone * 1192 + 1024),
+                        getIPaddress(VOIP_BASE + phone * 1192 + HEALTH_BASE),
                         getString(HEALTH_BASE + 8, 51),
-                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1172)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1096)).ToString(),
+                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1020)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1120)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1044)).ToString(),
-                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1208)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1132)).ToString(),
-                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1204)).ToString(),
+                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1056)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1128)).ToString(),
+                        GetUint32((uint)(VOIP_BASE + phone * 1192 + 1052)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1124)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1048)).ToString(),
                         (((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1144))) / 640.0).ToString(),

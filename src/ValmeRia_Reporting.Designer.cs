@@ -111,7 +111,7 @@ namespace LandaRo {
             {
                 string txPercentage = this.getTxPercentage(this.devices[portNum, i].tx_frames, this.totalTxFrames[portNum]);
                 str = this.devices[portNum, i].mac.ToString();
-                string[] strArray = new string[] { str, ",\"", this.devices[portNum, i].ouiName, "\",", this.devices[portNum, i].ipAddress, ",\"", this.devices[portNum, i].name, "\",", this.devices[portNum, i].tx_frames.ToString(), ",", txPercentage };
+                string[] strArray = new string[] { str, ",\"", this.devices[portNum, i].ouiName.Replace("\"", "\"\""), "\",", this.devices[portNum, i].ipAddress, ",\"", this.devices[portNum, i].name.Replace("\"", "\"\""), "\",", this.devices[portNum, i].tx_frames.ToString(), ",", txPercentage };
                 str = string.Concat(strArray);
                 CSVDoc.WriteLine(str);
             }

@@ -77,6 +77,7 @@ namespace LandaRo
                 }
                 line = sr.ReadLine();
             }
+            sr.Close();
 
             if (found)
             {
@@ -141,6 +142,7 @@ namespace LandaRo
                 }
                 else
                 {
+                    detector_file.Close();
                     Interaction.MsgBox("RFC File is empty.", MsgBoxStyle.Exclamation);
                 }
             }
@@ -633,7 +635,7 @@ namespace LandaRo
             if (altLang)
             {
                 unicodeFont = BaseFont.CreateFont(fontPath, "Identity-H", true);
-                font16 = new iTextSharp.text.Font(unicodeFont, 12f);
+                font16 = new iTextSharp.text.Font(unicodeFont, 16f);
                 localFont8 = new iTextSharp.text.Font(unicodeFont, 8f);
                 localfontPortCfg = new iTextSharp.text.Font(unicodeFont, 10f);
                 localfontPortCfgBold = new iTextSharp.text.Font(unicodeFont, 10f, iTextSharp.text.Font.BOLD, BaseColor.BLACK);

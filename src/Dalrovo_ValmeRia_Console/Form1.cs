@@ -33,7 +33,7 @@ namespace LandaRo
             }
             else if ((ManualLanguageCombo.Text == "Spanish"))
             {
-                ManualBrowser.Navigate(("file://" + (System.Windows.Forms.Application.StartupPath + ("/" + SpanishManual))));
+                ManualBrowser.Navigate(("file://" + (System.Windows.Forms.Application.StartupPath + ("\\datafiles\\" + SpanishManual))));
             }
         }
 
@@ -112,7 +112,7 @@ namespace LandaRo
                     di.Delete(true);
                 }
                 // extract files from zip
-                ZipFile zip = new ZipFile(FirmwareUpdateFilePath.Text);
+                using ZipFile zip = new ZipFile(FirmwareUpdateFilePath.Text);
                 string extractBasePath = Path.GetFullPath(extractFilePath).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 foreach (ZipEntry entry in zip)
                 {

@@ -44,7 +44,7 @@ namespace LandaRo
 			string Line;
 			string strQuote = "\"";
 			string delimiter = ",";
-			object[] values = new object[] { serverType, devices[portNum, deviceNum].mac, strQuote + devices[portNum, deviceNum].ouiName + strQuote, devices[portNum, deviceNum].ipAddress, strQuote + devices[portNum, deviceNum].name + strQuote, devices[portNum, deviceNum].tx_frames.ToString(), devices[portNum, deviceNum].rx_frames };
+			object[] values = new object[] { serverType, devices[portNum, deviceNum].mac, strQuote + devices[portNum, deviceNum].ouiName.Replace(strQuote, strQuote + strQuote) + strQuote, devices[portNum, deviceNum].ipAddress, strQuote + devices[portNum, deviceNum].name.Replace(strQuote, strQuote + strQuote) + strQuote, devices[portNum, deviceNum].tx_frames.ToString(), devices[portNum, deviceNum].rx_frames };
 			Line = String.Join(delimiter, values);
 			CSVDoc.WriteLine(Line);
 		}
@@ -421,7 +421,7 @@ namespace LandaRo
 			{
 				//DEVICENAME
 				strTemp = getString(checked(PING_TARGETS_BASE + m * 100 + 20), 17);
-				string[] values = new string[] { "\"" + strTemp + "\"", "\"" + getIPaddress(checked(PING_TARGETS_BASE + m * 100 + 4)) + "\"", getMAC(checked(PING_TARGETS_BASE + m * 100 + 8)), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 80))) / 1000.0).ToString("0.00"), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 92))) / 1000.0).ToString("0.00"), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 96))) / 1000.0).ToString("0.00"), (((double)GetUint64(checked((uint)(PING_TARGETS_BASE + m * 100 + 84))) / (double)GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 64))) / 1000.0)).ToString("0.00"), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 60))).ToString(), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 72))).ToString(), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 68))).ToString() };
+				string[] values = new string[] { "\"" + strTemp + "\"", "\"" + getIPaddress(checked(PING_TARGETS_BASE + m * 100 + 4)) + "\"", getMAC(checked(PING_TARGETS_BASE + m * 100 + 8)), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 80))) / 1000.0).ToString("0.00"), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 92))) / 1000.0).ToString("0.00"), (GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 96))) / 1000.0).ToString("0.00"), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 64))) == 0 ? srNA : (((double)GetUint64(checked((uint)(PING_TARGETS_BASE + m * 100 + 84))) / (double)GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 64))) / 1000.0)).ToString("0.00"), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 60))).ToString(), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 72))).ToString(), GetUint32(checked((uint)(PING_TARGETS_BASE + m * 100 + 68))).ToString() };
 
 				strTemp = String.Join(",", values);
 				CSVDoc.WriteLine(strTemp);
@@ -586,6 +586,11 @@ namespace LandaRo
 			for (k = 0; k <= loopTo; k++)
 			{
 				table = new iTextSharp.text.pdf.PdfPTable(2);
+				table.DefaultCell.Border = 0;
+				table.HorizontalAlignment = 0;
+				table.TotalWidth = 400;
+				table.LockedWidth = true;
+				table.SetWidths(widths);
 				//Create a table on every page process cycle
 				//Device IP on left
 				table.AddCell(new iTextSharp.text.Phrase("Device IP", fontPortCfg));
@@ -598,7 +603,7 @@ namespace LandaRo
 				//number of operational pop3
 				//number of operational smtp
 				//POP3 SERVER
-				int loopTo1 = checked(4);
+				int loopTo1 = checked(numPop3 - 1);
 				for (m = 0; m <= loopTo1; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("POP3 IP", fontPortCfg));
@@ -626,7 +631,7 @@ namespace LandaRo
 					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
 				}
 				//SMTP SERVER
-				int loopTo2 = checked(4);
+				int loopTo2 = checked(n - 1);
 				for (m = 0; m <= loopTo2; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("SMTP IP", fontPortCfg));

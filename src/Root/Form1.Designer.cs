@@ -270,6 +270,7 @@ namespace LandaRo
 				}
 				else
 				{
+					detector_file.Close();
 					Microsoft.VisualBasic.Interaction.MsgBox(srRFCFileEmpty, MsgBoxStyle.Exclamation);
 				}
 			}

@@ -77,10 +77,18 @@ namespace LandaRo.Tests
             det.U32(66932 + 60, 10); det.U32(66932 + 64, 9); det.U32(66932 + 72, 1);
             det.U32(66932 + 80, 2500); det.U32(66932 + 92, 1000); det.U32(66932 + 96, 4000); det.Bytes(66932 + 84, 0, 0, 0, 0, 0, 0, 0x4E, 0x20);
             // one e-mail device with a POP3 user
-            det.U32(28, 1); det.Bytes(96932 + 4, 192, 168, 5, 30);
+            det.U32(28, 1); det.U32(32, 1); det.Bytes(96932 + 4, 192, 168, 5, 30);
             det.Bytes(97732 + 4, 192, 168, 5, 40); det.Text(97732 + 8, "mailuser"); det.U32(97732 + 48, 17); det.U32(97732 + 68, 6);
             // one VoIP line
             det.U32(432, 1); det.Text(137732 + 4, "5550199"); det.Text(137732 + 55, "phone@example.test"); det.U32(137732 + 988, 4);
+            // its incoming call: media stream server and device, then each statistic of the device and of the server
+            det.U32(137732 + 972, 1); det.Text(137732 + 796, "Talking"); det.Text(137732 + 479, "alice"); det.Text(137732 + 632, "bob");
+            det.Bytes(137732 + 904, 10, 0, 0, 1); det.Bytes(137732 + 964, 10, 0, 0, 2);
+            uint[] deviceAndServer = { 1096, 1020, 1120, 1044, 1132, 1056, 1128, 1052, 1124, 1048, 1144, 1068 };
+            for (int s = 0; s < deviceAndServer.Length; s++)
+            {
+                det.U32(137732 + (int)deviceAndServer[s], s < 10 ? 11u + (uint)s : 640u * (uint)s);
+            }
             // protocols on port 1: RFC894 frames, IPv4 with UDP
             det.U32(4692, 1); det.U32(4692 + 4, 0); det.U32(4692 + 8, 800);
             det.U32(4692 + 3 * 1664, 1); det.U32(4692 + 3 * 1664 + 4, 0x800); det.U32(4692 + 3 * 1664 + 8, 600);
@@ -92,7 +100,7 @@ namespace LandaRo.Tests
         {
             var rfc = new ResultFile(25600 + 8);
             rfc.Bytes(4, 10, 20, 30, 40);
-            rfc.U32(80, 100); rfc.U32(88, 2); rfc.U32(112, 50); rfc.U32(132, 60);
+            rfc.U32(80, 100); rfc.U32(84, 1488); rfc.U32(88, 2); rfc.U32(112, 50); rfc.U32(132, 60);
             for (int i = 0; i < 7; i++)
             {
                 rfc.U32(612 + 4 * i, i == 6 ? 2u : 1u);               // throughput: the last size timed out
@@ -159,6 +167,9 @@ namespace LandaRo.Tests
                 Assert.Contains("HTTP Server,00-00-00-00-00-00,\"XEROX CORPORATION\",192.168.5.20,\"webserver7\",100,0", csv);
                 Assert.Contains(csv, l => l.StartsWith("\"pinghost\",\"8.8.4.4\"") && l.Contains(",2.50,1.00,4.00,2.22,10,1,"));
                 Assert.Contains(csv, l => l.StartsWith("5550199,phone@example.test,"));
+                // the vendor list is closed after each lookup
+                using (new FileStream(Path.Combine(Application.StartupPath, "datafiles", "oui.txt"), FileMode.Open, FileAccess.Read, FileShare.None)) { }
+                Assert.Contains(",,,,,,,,,,,,This Call Incoming,Talking,alice,bob,10.0.0.1,,10.0.0.2,,11,12,13,14,15,16,17,18,19,20,10,11", csv);
             });
         }
 
@@ -172,7 +183,7 @@ namespace LandaRo.Tests
                 Form1 form = App.Start();
                 MakeReport(form, "ButtonRFC2544Report", "Button3", path);
                 string pdf = Run("pdftotext", "-layout \"" + Path.Combine(dir, "link.PDF") + "\" -");
-                foreach (string expected in new[] { "ValmeRia RFC2544 Report", "10.20.30.40", "95%", "60s", "Throughput Results", "149K", "100.0M",
+                foreach (string expected in new[] { "ValmeRia RFC2544 Report", "10.20.30.40", "95%", "1488K", "60s", "Throughput Results", "149K", "100.0M",
                     "Timed Out", "Latency Results", "10us", "20us", "30us", "Frame Loss Results", "0.50%", "0.60%", "Back-to-Back Results", ">7000" })
                 {
                     Assert.Contains(expected, pdf);

@@ -136,7 +136,7 @@ namespace LandaRo
                 tbl.AddCell(new iTextSharp.text.Phrase(GetUint32(80u).ToString() + "%", fontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase(srMaxFrameRate, localfontPortCfg));
 
-                tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(80u).ToString() + "K", fontPortCfg));
+                tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(84u).ToString() + "K", fontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase(srThruputSearchTime, localfontPortCfg));
 
                 tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(92u).ToString() + "s", fontPortCfg));
@@ -790,7 +790,7 @@ namespace LandaRo
                                 IntTemp = (uint)GetUint32((uint)(9608 + 4 * i));
                                 FormatedStr = ">" + engIntFormat(IntTemp);
                                 var _with17 = myChart.Series["burst"].Points;
-                                var _with18 = _with17.Add(IntTemp);
+                                var _with18 = _with17.Add(IntTemp / (double)1000);
                                 _with18.AxisLabel = FrameSize.ToString();
                                 break;
                             }

@@ -280,7 +280,7 @@ namespace LandaRo
             string result;
             double percentage = 100 * ((double)frameCount / (double)accum);
 
-            if (percentage < .01)
+            if (percentage < .01 || double.IsNaN(percentage))
             {
                 result = "<.01%";
             }
