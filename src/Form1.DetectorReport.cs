@@ -165,14 +165,14 @@ namespace LandaRo
 			{
 				for (a = 0; a <= 299; a++)
 				{
-					if (GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 4)) <= 1L)
+					if (GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 4)) <= 1L)
 					{
-						devices[f, i[f]].devicePort = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 4));
-						devices[f, i[f]].ipAddress = getIPaddress(Convert.ToInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 8));
-						devices[f, i[f]].types = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 12));
-						devices[f, i[f]].tx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 16));
-						devices[f, i[f]].rx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + 20));
-						devices[f, i[f]].mac = getMAC(Convert.ToInt32(DEVICE_BASE + a * NUM_POP3_SERVERS + f * 9600 + PING_TARGETS));
+						devices[f, i[f]].devicePort = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 4));
+						devices[f, i[f]].ipAddress = getIPaddress(Convert.ToInt32(DEVICE_BASE + a * 32 + f * 9600 + 8));
+						devices[f, i[f]].types = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 12));
+						devices[f, i[f]].tx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 16));
+						devices[f, i[f]].rx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 20));
+						devices[f, i[f]].mac = getMAC(Convert.ToInt32(DEVICE_BASE + a * 32 + f * 9600 + 24));
 						devices[f, i[f]].name = "";
 						devices[f, i[f]].ouiName = ouiLookup(devices[f, i[f]].mac);
 						j = totalTxFrames;
@@ -248,7 +248,7 @@ namespace LandaRo
 
 		private uint getHealthStat(int period, int port, int stat)
 		{
-			int a = (Convert.ToInt32(period) * 56 + port * NUM_EMAIL_DEVICES + stat) * 4;
+			int a = (Convert.ToInt32(period) * 56 + port * (int)HEALTH_STAT.NUMBER_ETHERNET_HEALTH_COUNTS + stat) * 4;
 			uint b = GetUint32(Convert.ToUInt32(HEALTH_BASE + a));
 
 			return b;

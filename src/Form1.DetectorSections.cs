@@ -79,9 +79,9 @@ namespace LandaRo
 			int linkSpeedDuplex = (int)GetUint32(checked((uint)(PORT_LINK_BASE + portNum * 76 + 48)));
 			//Link Partner Capabilities
 			bool c10Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 20)));
-			bool c10Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + PING_TARGETS)));
-			bool c100Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + NUM_EMAIL_DEVICES)));
-			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + NUM_POP3_SERVERS)));
+			bool c10Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 24)));
+			bool c100Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 28)));
+			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 32)));
 			bool c1000Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 36)));
 			bool csPauseFlow = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 16)));
 			int lastTestResult = (int)GetUint32(checked((uint)(596 + portNum * 4 + 8)));
@@ -197,9 +197,9 @@ namespace LandaRo
 			int linkSpeedDuplex = (int)GetUint32(checked((uint)(PORT_LINK_BASE + portNum * 76 + 48)));
 			//Link Partner Capabilities
 			bool c10Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 20)));
-			bool c10Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + PING_TARGETS)));
-			bool c100Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + NUM_EMAIL_DEVICES)));
-			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + NUM_POP3_SERVERS)));
+			bool c10Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 24)));
+			bool c100Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 28)));
+			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 32)));
 			bool c1000Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 36)));
 			bool csPauseFlow = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 16)));
 			int last_test_result = (int)GetUint32(checked((uint)(596 + portNum * 4 + 8)));
@@ -461,7 +461,7 @@ namespace LandaRo
 				int loopTo1 = 7;
 				for (probResult = 0; probResult <= loopTo1; probResult++)
 				{
-					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + NUM_POP3_SERVERS * k + 4 * probResult))))
+					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + 32 * k + 4 * probResult))))
 					{
 						foundProblem = true;
 						allClear = true;
@@ -510,7 +510,7 @@ namespace LandaRo
 				int loopTo1 = 7;
 				for (probResult = 0; probResult <= loopTo1; probResult++)
 				{
-					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + NUM_POP3_SERVERS * k + 4 * probResult))))
+					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + 32 * k + 4 * probResult))))
 					{
 						foundProblem = true;
 					}

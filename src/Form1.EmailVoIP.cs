@@ -111,9 +111,9 @@ namespace LandaRo
                     pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srFrom}: {getString(VOIP_BASE + phone * 1192 + 479, 51)}", font8));
                     pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srTo}: {getString(VOIP_BASE + phone * 1192 + 632, 51)}", font8));
                     pdfDoc.Add(new iTextSharp.text.Paragraph(this.srMediaStream, this.localFont12));
-                    pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srServer}: {getIPaddress(VOIP_BASE + phone * 1192 + SUBNET2)}", font8));
+                    pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srServer}: {getIPaddress(VOIP_BASE + phone * 1192 + 904)}", font8));
                     pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{tab4}{tab4}{getString(GATEWAY2, 51)}", font8));
-                    pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srDevice}: {getIPaddress(VOIP_BASE + phone * 1192 + HEALTH_BASE)}", font8));
+                    pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{this.srDevice}: {getIPaddress(VOIP_BASE + phone * 1192 + 964)}", font8));
                     pdfDoc.Add(new iTextSharp.text.Paragraph($"{tab4}{tab4}{tab4}{getString(HEALTH_BASE + 8, 51)}", font8));
 
                     iTextSharp.text.pdf.PdfPTable pdfPTable = new iTextSharp.text.pdf.PdfPTable(3);
@@ -199,9 +199,9 @@ namespace LandaRo
                         getString(VOIP_BASE + phone * 1192 + 796, 51),
                         getString(VOIP_BASE + phone * 1192 + 479, 51),
                         getString(VOIP_BASE + phone * 1192 + 632, 51),
-                        getIPaddress(VOIP_BASE + phone * 1192 + SUBNET2),
+                        getIPaddress(VOIP_BASE + phone * 1192 + 904),
                         getString(GATEWAY2, 51),
-                        getIPaddress(VOIP_BASE + phone * 1192 + HEALTH_BASE),
+                        getIPaddress(VOIP_BASE + phone * 1192 + 964),
                         getString(HEALTH_BASE + 8, 51),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1096)).ToString(),
                         GetUint32((uint)(VOIP_BASE + phone * 1192 + 1020)).ToString(),

@@ -101,7 +101,7 @@ namespace LandaRo
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == VoIP_RTP_SVR_TYPE)
+                                    else if (Result == 0x800)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srIPv4, localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));

@@ -70,7 +70,7 @@ namespace LandaRo
                                         //if protocol is 0x500 (0000.0101.xxxx.xxxx) NETBIOS
                                         CSVDoc.WriteLine("NETBIOS,,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));
                                     }
-                                    else if (etherType == VoIP_RTP_SVR_TYPE)
+                                    else if (etherType == 0x0800)
                                     {
                                         //if protocol is 0x0800 (0000.1000.xxxx.xxxx) IPv4
                                         CSVDoc.WriteLine(srIPv4 + ",,," + getProtocolFrameCount(level, protocol, portNum, timePeriod) + "," + getFramePercentage(level, protocol, portNum, timePeriod, allLevelCount));

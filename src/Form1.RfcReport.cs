@@ -157,7 +157,7 @@ namespace LandaRo
                 tbl.AddCell(new iTextSharp.text.Phrase(srStartB2BTestTime, localfontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(124u).ToString() + "s", fontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase(srNumB2Btests, localfontPortCfg));
-                tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(TFTP_SERVER_TYPE).ToString(), fontPortCfg));
+                tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(128u).ToString(), fontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase(srFrameLossTestTime, localfontPortCfg));
                 tbl.AddCell(new iTextSharp.text.Phrase( GetUint32(132u).ToString() + "s", fontPortCfg));
                 _Document.Add(tbl);
