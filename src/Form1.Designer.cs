@@ -811,7 +811,7 @@ namespace LandaRo
 			// ProgressBar2
 			// 
 			resources.ApplyResources(this.ProgressBar2, "ProgressBar2");
-			this.ProgressBar2.Maximum = 50;
+			this.ProgressBar2.Maximum = RFC_SECTORS;
 			this.ProgressBar2.Name = "ProgressBar2";
 			// 
 			// Button3

@@ -422,7 +422,7 @@ namespace LandaRo
 			iTextSharp.text.Document pdfDoc = new iTextSharp.text.Document(iTextSharp.text.PageSize.LETTER);
 			iTextSharp.text.pdf.PdfPTable customPicTable;
 			iTextSharp.text.Image pic;
-			int numOfPorts = Convert.ToInt32(GetUint32(596));
+			int numOfPorts = Convert.ToInt32(GetUint32(PORTCFG));
 
 			// Create the writer
 			iTextSharp.text.pdf.draw.LineSeparator hl;
@@ -506,7 +506,7 @@ namespace LandaRo
 				pdfDoc.Add(new iTextSharp.text.Paragraph(srSetup, localFont12));
 				pdfDoc.Add(horizontalLine);
 
-				pdfDoc.Add(new iTextSharp.text.Paragraph(srPortConfig + ": " + getPortConfig(596), localFont8));
+				pdfDoc.Add(new iTextSharp.text.Paragraph(srPortConfig + ": " + getPortConfig(PORTCFG), localFont8));
 				pdfDoc.Add(new iTextSharp.text.Paragraph(" ", font8));
 
 				// only output Port headings if the tester has dual ports

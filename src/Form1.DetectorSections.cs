@@ -84,7 +84,7 @@ namespace LandaRo
 			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 32)));
 			bool c1000Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 36)));
 			bool csPauseFlow = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 16)));
-			int lastTestResult = (int)GetUint32(checked((uint)(596 + portNum * 4 + 8)));
+			int lastTestResult = (int)GetUint32(checked((uint)(ACTIVE_PORT_PROFILE_BASE + portNum * 4 + 8)));
 			bool mdix_pass = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 4)));
 			bool mdix_fail = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 8)));
 			table.HorizontalAlignment = 0;
@@ -202,7 +202,7 @@ namespace LandaRo
 			bool c100Half = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 32)));
 			bool c1000Full = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 36)));
 			bool csPauseFlow = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 16)));
-			int last_test_result = (int)GetUint32(checked((uint)(596 + portNum * 4 + 8)));
+			int last_test_result = (int)GetUint32(checked((uint)(ACTIVE_PORT_PROFILE_BASE + portNum * 4 + 8)));
 			bool mdix_pass = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 4)));
 			bool mdix_fail = GetBool(checked((uint)(PORT_LINK_BASE + portNum * 76 + 8)));
 

@@ -27,7 +27,7 @@ namespace LandaRo
             sMTPEXPIRY[5] = this.srBadRecpTo;
             sMTPEXPIRY[6] = this.srBadData;
 
-            int devices = (int)GetUint32(28);
+            int devices = (int)GetUint32(NUM_EMAIL_DEVICES);
 
             CSVDoc.WriteLine("Device IP Address,POP3 IP Address,Username,Logins,Last,Received,Deleted,SMTP IP Address,SMTP Username,SMTP Logins,Last,Sent,Failed");
             i = 0;
@@ -79,7 +79,7 @@ namespace LandaRo
                 3,
                 3
             };
-            int phones = (int)this.GetUint32(432);
+            int phones = (int)this.GetUint32(NUM_VOIP_LINES);
 
             int i = 0;
             int lastPhone = phones - 1;
@@ -165,7 +165,7 @@ namespace LandaRo
         private void printVoIPCSV(ref StreamWriter CSVDoc)
         {
             bool flag;
-            int phones = (int)GetUint32(432);
+            int phones = (int)GetUint32(NUM_VOIP_LINES);
 
             CSVDoc.WriteLine("Phone Number,SIP Email Address,MAC Address,IP Address,Port,Registration Attempts,OK,To,From,Status,Calls In,Calls Out,Call,Status,From,To,Media Stream Server,Server Port,Media Stream Device,Device Port,Device RTCP Frames,Server RTCP Frames,Device RTP Frames,Server RTP Frames,Device Restarts,Server Restarts,Device Misorders,Server Misorders,Device Lost,Server Lost,Device Jitter(ms), Server Jitter(ms)");
             int i = 0;

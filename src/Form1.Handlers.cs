@@ -94,7 +94,7 @@ namespace LandaRo
                     return;
                 }
 
-                if (connect_state != 2)
+                if (connect_state != connected)
                 {
                     System.Windows.Forms.MessageBox.Show(NotConnectedMessage, srErrorNotConnected, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                     return;
@@ -147,7 +147,7 @@ namespace LandaRo
             }
 
             // start sending sectors
-            connect_state = 5;
+            connect_state = sending_file;
             write_file_line();
         }
 
@@ -282,7 +282,7 @@ namespace LandaRo
                         wireshark_file.Write(wireshark_data, 0, 512);
 
 
-                        if ((det_curr_sector < (det_curr_base_address + 749)))
+                        if ((det_curr_sector < (det_curr_base_address + det_sectors - 1)))
                         {
                             Byte[] req_msg = new Byte[11];
 
@@ -324,7 +324,7 @@ namespace LandaRo
                         wireshark_file.Write(wireshark_data, 0, 512);
 
 
-                        if ((det_curr_sector < (det_curr_base_address + 49)))
+                        if ((det_curr_sector < (det_curr_base_address + RFC_SECTORS - 1)))
                         {
                             Byte[] req_msg = new Byte[11];
 
@@ -361,7 +361,7 @@ namespace LandaRo
         }
         private void WiresharkSaveDialog_FileOk(System.Object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (connect_state != 2)
+            if (connect_state != connected)
             {
                 System.Windows.Forms.MessageBox.Show(NotConnectedMessage, srErrorNotConnected, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 return;
@@ -394,7 +394,7 @@ namespace LandaRo
                 case DataTypes.DET:
                     {
                         Byte[] req_msg = new Byte[11];
-                        det_curr_base_address = System.Convert.ToUInt32((400000 + (750 * NumericUpDown2.Value)));
+                        det_curr_base_address = System.Convert.ToUInt32((base_address + (det_sectors * NumericUpDown2.Value)));
                         det_curr_sector = det_curr_base_address;
                         req_msg[0] = 1;
                         req_msg[1] = (byte)(det_curr_sector >> 24);
@@ -408,7 +408,7 @@ namespace LandaRo
                 case DataTypes.RFC2544:
                     {
                         Byte[] req_msg = new Byte[11];
-                        det_curr_base_address = System.Convert.ToUInt32((410000 + (50 * NumericUpDown3.Value)));
+                        det_curr_base_address = System.Convert.ToUInt32((410000 + (RFC_SECTORS * NumericUpDown3.Value)));
                         det_curr_sector = det_curr_base_address;
                         req_msg[0] = 1;
                         req_msg[1] = (byte)(det_curr_sector >> 24);

@@ -208,7 +208,7 @@ namespace LandaRo
             localWrite.WriteLine(srReportDate + "," + data_dateString);
             localWrite.WriteLine();
 
-            intConfig = checked((int)GetUint32(596));
+            intConfig = checked((int)GetUint32(PORTCFG));
             localPort = getLinkPort();
 
             if (intConfig == (int)PORT_CONFIG.portIndependant)

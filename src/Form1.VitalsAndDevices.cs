@@ -16,64 +16,64 @@ namespace LandaRo {
             pptable.SetWidths(iArr);
 
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srElapsedTime, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, 0) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.time_since_cleared) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTimeUnlinked, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, 1) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.total_time_unlinked) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srMaxFrame, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 24).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.max_frame_size).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTotalHealth, this.localfontPortCfgBold)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(" ", this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodFrames, this.localfontPortCfgBold)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 2).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srPause, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 4).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.pause_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUnicast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 5).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.unicast_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srMulticast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 6).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.multicast_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srBroadcast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 7).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.broadcast_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodBytes, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 3).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_byte_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srBadFrames, this.localfontPortCfgBold)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 9).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.bad_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUndersized, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 12).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.undersize_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srOversized, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 13).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.oversize_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srAlignment, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 11).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.alignment_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCollision, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 8).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.collision_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCRC, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 10).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.crc_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srFragment, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 15).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.fragment_error_frame_count).ToString(), this.fontPortCfg)));
             pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srIPV6Errors, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, 27).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.ipv6_errors).ToString(), this.fontPortCfg)));
 
             pdfDoc.Add((iTextSharp.text.IElement)pptable);
         }
 
         private void printPortVitalsCSV(ref System.IO.StreamWriter CSVDoc, int portNum) {
-            CSVDoc.WriteLine("Elapsed Time,," + ((double)this.getHealthStat(0, portNum, 0) / 1000.0).ToString("0.0") + " Seconds");
-            CSVDoc.WriteLine("Time Unlinked,," + ((double)this.getHealthStat(0, portNum, 1) / 1000.0).ToString("0.0") + " Seconds");
-            CSVDoc.WriteLine("Max Frame Size,," + this.getHealthStat(0, portNum, 24).ToString());
+            CSVDoc.WriteLine("Elapsed Time,," + ((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.time_since_cleared) / 1000.0).ToString("0.0") + " Seconds");
+            CSVDoc.WriteLine("Time Unlinked,," + ((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.total_time_unlinked) / 1000.0).ToString("0.0") + " Seconds");
+            CSVDoc.WriteLine("Max Frame Size,," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.max_frame_size).ToString());
             CSVDoc.WriteLine("Total Health,");
-            CSVDoc.WriteLine("Good Frames,," + this.getHealthStat(0, portNum, 2).ToString());
-            CSVDoc.WriteLine(",Pause," + this.getHealthStat(0, portNum, 4).ToString());
-            CSVDoc.WriteLine(",Unicast," + this.getHealthStat(0, portNum, 5).ToString());
-            CSVDoc.WriteLine(",Multicast," + this.getHealthStat(0, portNum, 6).ToString());
-            CSVDoc.WriteLine(",Broadcast," + this.getHealthStat(0, portNum, 7).ToString());
-            CSVDoc.WriteLine("Good Bytes,," + this.getHealthStat(0, portNum, 3).ToString());
-            CSVDoc.WriteLine("Bad Frames,," + this.getHealthStat(0, portNum, 9).ToString());
-            CSVDoc.WriteLine(",Undersized," + this.getHealthStat(0, portNum, 12).ToString());
-            CSVDoc.WriteLine(",Oversized," + this.getHealthStat(0, portNum, 13).ToString());
-            CSVDoc.WriteLine(",Alignment," + this.getHealthStat(0, portNum, 11).ToString());
-            CSVDoc.WriteLine(",Collision," + this.getHealthStat(0, portNum, 8).ToString());
-            CSVDoc.WriteLine(",CRC," + this.getHealthStat(0, portNum, 10).ToString());
-            CSVDoc.WriteLine(",Fragment," + this.getHealthStat(0, portNum, 15).ToString());
-            CSVDoc.WriteLine(",IPV6 Errors," + this.getHealthStat(0, portNum, 27).ToString());
+            CSVDoc.WriteLine("Good Frames,," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_frame_count).ToString());
+            CSVDoc.WriteLine(",Pause," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.pause_frame_count).ToString());
+            CSVDoc.WriteLine(",Unicast," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.unicast_frame_count).ToString());
+            CSVDoc.WriteLine(",Multicast," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.multicast_frame_count).ToString());
+            CSVDoc.WriteLine(",Broadcast," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.broadcast_frame_count).ToString());
+            CSVDoc.WriteLine("Good Bytes,," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_byte_count).ToString());
+            CSVDoc.WriteLine("Bad Frames,," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.bad_frame_count).ToString());
+            CSVDoc.WriteLine(",Undersized," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.undersize_error_frame_count).ToString());
+            CSVDoc.WriteLine(",Oversized," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.oversize_error_frame_count).ToString());
+            CSVDoc.WriteLine(",Alignment," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.alignment_error_frame_count).ToString());
+            CSVDoc.WriteLine(",Collision," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.collision_error_frame_count).ToString());
+            CSVDoc.WriteLine(",CRC," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.crc_error_frame_count).ToString());
+            CSVDoc.WriteLine(",Fragment," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.fragment_error_frame_count).ToString());
+            CSVDoc.WriteLine(",IPV6 Errors," + this.getHealthStat(0, portNum, (int)HEALTH_STAT.ipv6_errors).ToString());
         }
 
         private void printTopTalkers(ref iTextSharp.text.Document pdfDoc, int portNum, int deviceCount) {
@@ -125,7 +125,7 @@ namespace LandaRo {
             int i = 0;
             iTextSharp.text.Paragraph[] servers = null;
             while (i <= deviceCount - 1) {
-                if ((devices[portNum, i].types & 1U) > 0L) {
+                if ((devices[portNum, i].types & DHCP_SERVER_TYPE) > 0L) {
                     serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
@@ -148,7 +148,7 @@ namespace LandaRo {
             i = 0;
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 2) > 0)
+                if ((devices[portNum, i].types & POP3_SERVER_TYPE) > 0)
                 {
                     serverType = true;
                     count++;
@@ -172,7 +172,7 @@ namespace LandaRo {
             i = 0;
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 4) > 0)
+                if ((devices[portNum, i].types & SMTP_SERVER_TYPE) > 0)
                 {
                     serverType = true;
                     count++;
@@ -197,7 +197,7 @@ namespace LandaRo {
 
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 8) > 0)
+                if ((devices[portNum, i].types & HTTP_SERVER_TYPE) > 0)
                 {
                     serverType = true;
                     count++;
@@ -247,7 +247,7 @@ namespace LandaRo {
 
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 32) > 0)
+                if ((devices[portNum, i].types & FTP_SERVER_TYPE) > 0)
                 {
                     serverType = true;
                     count++;
@@ -504,7 +504,7 @@ namespace LandaRo {
 
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 1) > 0)
+                if ((devices[portNum, i].types & DHCP_SERVER_TYPE) > 0)
                 {
                     printServerCSV(ref CSVDoc, portNum, i, "DHCP Server");
                 }
@@ -515,7 +515,7 @@ namespace LandaRo {
             i = 0;
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 2) > 0)
+                if ((devices[portNum, i].types & POP3_SERVER_TYPE) > 0)
                 {
                     printServerCSV(ref CSVDoc, portNum, i, "POP3 Server");
                 }
@@ -527,7 +527,7 @@ namespace LandaRo {
 
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 4) > 0)
+                if ((devices[portNum, i].types & SMTP_SERVER_TYPE) > 0)
                 {
                     printServerCSV(ref CSVDoc, portNum, i, "SMTP Server");
                 }
@@ -539,7 +539,7 @@ namespace LandaRo {
 
             while (i <= deviceCount - 1)
             {
-                if ((devices[portNum, i].types & 8) > 0)
+                if ((devices[portNum, i].types & HTTP_SERVER_TYPE) > 0)
                 {
                     printServerCSV(ref CSVDoc, portNum, i, "HTTP Server");
                 }
