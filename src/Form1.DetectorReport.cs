@@ -8,250 +8,222 @@ namespace LandaRo
 	{
 		private string getIPaddress(int ByteIndex)
 		{
-			string a;
-			byte[] b = new byte[4];
+			string address;
+			byte[] bytes = new byte[4];
 			if (DetFileOpen)
 			{
 				var binReader = new System.IO.BinaryReader(detector_file);
 
 				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
-				b = binReader.ReadBytes(4);
-				a = b[0] + "." + b[1] + "." + b[2] + "." + b[3];
+				bytes = binReader.ReadBytes(4);
+				address = bytes[0] + "." + bytes[1] + "." + bytes[2] + "." + bytes[3];
 
-				if (string.CompareOrdinal(a, "0.0.0.0") == 0)
+				if (string.CompareOrdinal(address, "0.0.0.0") == 0)
 				{
-					a = "Unassigned";
+					address = "Unassigned";
 				}
 			}
 			else
 			{
-				a = "";
+				address = "";
 			}
 
-			return a;
+			return address;
 		}
 
 		private string getMAC(int ByteIndex)
 		{
-			string a;
-			byte[] b = new byte[6];
+			string mac;
+			byte[] bytes = new byte[6];
 
 			if (DetFileOpen)
 			{
 				var binReader = new System.IO.BinaryReader(detector_file);
 
 				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
-				b = binReader.ReadBytes(6);
-				a = b[0].ToString("x2") + "-" + b[1].ToString("x2") + "-" + b[2].ToString("x2") + "-" + b[3].ToString("x2") + "-" + b[4].ToString("x2") + "-" + b[5].ToString("x2");
+				bytes = binReader.ReadBytes(6);
+				mac = bytes[0].ToString("x2") + "-" + bytes[1].ToString("x2") + "-" + bytes[2].ToString("x2") + "-" + bytes[3].ToString("x2") + "-" + bytes[4].ToString("x2") + "-" + bytes[5].ToString("x2");
 			}
 			else
 			{
-				a = "";
+				mac = "";
 			}
 
-			return a;
+			return mac;
 		}
 
 		private string getString(int ByteIndex, int stringLength)
 		{
-			byte a;
-			string b;
-			bool c;
-			string d;
+			byte character;
+			bool nonAscii;
+			string text;
 			int i;
-			char[] e = new char[35];
 
-			c = false;
+			nonAscii = false;
 
-			d = "";
+			text = "";
 			if (DetFileOpen)
 			{
 				var binReader = new System.IO.BinaryReader(detector_file);
 
 				binReader.BaseStream.Seek(ByteIndex, System.IO.SeekOrigin.Begin);
 
-				var loopTo = stringLength;
-				for (i = 1; i <= loopTo; i++)
+				for (i = 1; i <= stringLength; i++)
 				{
-					a = (byte)binReader.ReadByte();
-					if (a >= 127)
-						c = true;
-					else if (a == 0)
+					character = binReader.ReadByte();
+					if (character >= 127)
+						nonAscii = true;
+					else if (character == 0)
 						break;
 					else
-						d = d + Microsoft.VisualBasic.Strings.Chr(a);
+						text = text + Microsoft.VisualBasic.Strings.Chr(character);
 				}
 			}
 			else
 			{
-				d = "";
+				text = "";
 			}
 
-			b = d;
-
-			return b;
+			return text;
 		}
 
 		private string getPortConfig(int ByteIndex)
 		{
-			string a;
+			string config;
 			if (DetFileOpen)
 			{
 				switch (GetUint32(Convert.ToUInt32(ByteIndex)))
 				{
 					case 0:
 						{
-							a = "SINGLE";
+							config = "SINGLE";
 							break;
 						}
 
 					case 1:
 						{
-							a = "INLINE";
+							config = "INLINE";
 							break;
 						}
 
 					case 2:
 						{
-							a = "INDEPENDANT";
+							config = "INDEPENDANT";
 							break;
 						}
 
 					default:
 						{
-							a = "UNDEFINED VALUE";
+							config = "UNDEFINED VALUE";
 							break;
 						}
 				}
 			}
 			else
 			{
-				a = "";
+				config = "";
 			}
 
-			return a;
+			return config;
 		}
 
 		private string getVlanMultiTag(int ByteIndex)
 		{
-			string a;
-			uint b = GetUint32(Convert.ToUInt32(ByteIndex));
-			a = (b >> 16).ToString() + ":" + (b & 65535L).ToString();
-
-			return a;
+			uint tag = GetUint32(Convert.ToUInt32(ByteIndex));
+			return (tag >> 16).ToString() + ":" + (tag & 65535L).ToString();
 		}
 
 		private int[] loadDevices()
 		{
-			int a;
-			deviceList b;
-			int c;
-			string d;
-			int[] e;
-			int f;
-			string g;
-			bool h;
-			var i = new int[0 + 1 + 1];
-			devices = new deviceList[0 + 1 + 1, 299 + 1];
+			int index;
+			deviceList swap;
+			int known;
+			string nameAddress;
+			int port;
+			string name;
+			bool swapped;
+			int[] count = { 0, 0 };
+			devices = new deviceList[2, 300];
 			totalTxFrames = new uint[2];
 			totalRxFrames = new uint[2];
-			uint[] j;
-			int k;
-			int[] l;
-			int m, n;
-			int[] tempLoadDevices = { 0, 0 };
-			i = tempLoadDevices;
-			for (f = 0; f <= 1; f++)
+			for (port = 0; port <= 1; port++)
 			{
-				for (a = 0; a <= 299; a++)
+				for (index = 0; index <= 299; index++)
 				{
-					if (GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 4)) <= 1L)
+					if (GetUint32(Convert.ToUInt32(DEVICE_BASE + index * 32 + port * 9600 + 4)) <= 1L)
 					{
-						devices[f, i[f]].devicePort = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 4));
-						devices[f, i[f]].ipAddress = getIPaddress(Convert.ToInt32(DEVICE_BASE + a * 32 + f * 9600 + 8));
-						devices[f, i[f]].types = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 12));
-						devices[f, i[f]].tx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 16));
-						devices[f, i[f]].rx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + a * 32 + f * 9600 + 20));
-						devices[f, i[f]].mac = getMAC(Convert.ToInt32(DEVICE_BASE + a * 32 + f * 9600 + 24));
-						devices[f, i[f]].name = "";
-						devices[f, i[f]].ouiName = ouiLookup(devices[f, i[f]].mac);
-						j = totalTxFrames;
-						k = f;
-						j[k] = Convert.ToUInt32(Conversion.Int(Convert.ToUInt32(j[k]) + devices[f, i[f]].tx_frames));
-						j = totalRxFrames;
-						k = f;
-						j[k] = Convert.ToUInt32(Conversion.Int(Convert.ToUInt32(j[k]) + devices[f, i[f]].rx_frames));
-						l = i;
-						k = f;
-						l[k] = Convert.ToInt32(Conversion.Int(l[k] + 1));
+						devices[port, count[port]].devicePort = GetUint32(Convert.ToUInt32(DEVICE_BASE + index * 32 + port * 9600 + 4));
+						devices[port, count[port]].ipAddress = getIPaddress(DEVICE_BASE + index * 32 + port * 9600 + 8);
+						devices[port, count[port]].types = GetUint32(Convert.ToUInt32(DEVICE_BASE + index * 32 + port * 9600 + 12));
+						devices[port, count[port]].tx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + index * 32 + port * 9600 + 16));
+						devices[port, count[port]].rx_frames = GetUint32(Convert.ToUInt32(DEVICE_BASE + index * 32 + port * 9600 + 20));
+						devices[port, count[port]].mac = getMAC(DEVICE_BASE + index * 32 + port * 9600 + 24);
+						devices[port, count[port]].name = "";
+						devices[port, count[port]].ouiName = ouiLookup(devices[port, count[port]].mac);
+						totalTxFrames[port] += devices[port, count[port]].tx_frames;
+						totalRxFrames[port] += devices[port, count[port]].rx_frames;
+						count[port]++;
 					}
 				}
 			}
 
-			if (i[0] > i[1])
+			if (count[0] > count[1])
 			{
-				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[0 + 1 + 1, Conversion.Int(i[0] - 1) + 1]);
+				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[2, count[0]]);
 			}
 			else
 			{
-				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[0 + 1 + 1, Conversion.Int(i[1] - 1) + 1]);
+				devices = (deviceList[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(devices, new deviceList[2, count[1]]);
 			}
 
-			for (f = 0; f <= 1; f++)
+			for (port = 0; port <= 1; port++)
 			{
-				for (a = 0; a <= 299; a++)
+				for (index = 0; index <= 299; index++)
 				{
-					d = getIPaddress(Convert.ToInt32(NAMES_BASE + a * 44 + f * 13200 + 4));
-					g = getString(Convert.ToInt32(NAMES_BASE + a * 44 + f * 13200 + 8), 33);
+					nameAddress = getIPaddress(NAMES_BASE + index * 44 + port * 13200 + 4);
+					name = getString(NAMES_BASE + index * 44 + port * 13200 + 8, 33);
 
-					m = i[f] - 1;
-					for (c = 0; c <= m; c++)
+					for (known = 0; known <= count[port] - 1; known++)
 					{
-						if (string.CompareOrdinal(devices[f, c].ipAddress, d) == 0)
+						if (string.CompareOrdinal(devices[port, known].ipAddress, nameAddress) == 0)
 						{
-							devices[f, c].name = g;
+							devices[port, known].name = name;
 							break;
 						}
 					}
 				}
 			}
 
-			for (f = 0; f <= 1; f++)
+			for (port = 0; port <= 1; port++)
 			{
-				if (i[f] > 1)
+				if (count[port] > 1)
 				{
 					do
 					{
-						h = false;
+						swapped = false;
 
-						n = Conversion.Int(i[f] - 1);
-						for (a = 1; a <= n; a++)
+						for (index = 1; index <= count[port] - 1; index++)
 						{
-							if (devices[f, a].tx_frames > devices[f, a - 1].tx_frames)
+							if (devices[port, index].tx_frames > devices[port, index - 1].tx_frames)
 							{
-								h = true;
-								b = devices[f, a - 1];
-								devices[f, a - 1] = devices[f, a];
-								devices[f, a] = b;
+								swapped = true;
+								swap = devices[port, index - 1];
+								devices[port, index - 1] = devices[port, index];
+								devices[port, index] = swap;
 							}
 						}
 					}
-					while (h);
+					while (swapped);
 				}
 			}
 
-			e = new int[0 + 1 + 1];
-			e = i;
-
-			return e;
+			return count;
 		}
 
 		private uint getHealthStat(int period, int port, int stat)
 		{
-			int a = (Convert.ToInt32(period) * 56 + port * (int)HEALTH_STAT.NUMBER_ETHERNET_HEALTH_COUNTS + stat) * 4;
-			uint b = GetUint32(Convert.ToUInt32(HEALTH_BASE + a));
-
-			return b;
+			int offset = (period * 56 + port * (int)HEALTH_STAT.NUMBER_ETHERNET_HEALTH_COUNTS + stat) * 4;
+			return GetUint32(Convert.ToUInt32(HEALTH_BASE + offset));
 		}
 
 		private void Button2_Click(object sender, EventArgs e)
@@ -261,12 +233,12 @@ namespace LandaRo
 				Cursor.Current = Cursors.WaitCursor;
 				if (GetUint32(0) == 0x5AA5A55A)
 				{
-					string detReportPath = DetReportGen();
+					string pdfPath = DetReportGen();
 					detToCSV();
 
 					Cursor.Current = Cursors.Default;
 					detector_file.Close();
-					System.Diagnostics.Process.Start(detReportPath);
+					System.Diagnostics.Process.Start(pdfPath);
 				}
 				else
 				{

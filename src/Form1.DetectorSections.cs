@@ -310,12 +310,12 @@ namespace LandaRo
 			//define the width of each cell
 			int m;
 			//Draw a line in the paper form
-			LineSeparator sep3 = new LineSeparator();
-			sep3.LineWidth = 1;
-			sep3.Offset = 0;
-			sep3.Percentage = 100;
-			sep3.LineColor = iTextSharp.text.BaseColor.BLUE;
-			separator = new iTextSharp.text.Chunk(sep3);
+			LineSeparator lineSeparator = new LineSeparator();
+			lineSeparator.LineWidth = 1;
+			lineSeparator.Offset = 0;
+			lineSeparator.Percentage = 100;
+			lineSeparator.LineColor = iTextSharp.text.BaseColor.BLUE;
+			separator = new iTextSharp.text.Chunk(lineSeparator);
 			int loopTo = checked((int)(unchecked((long)targetNum) - 1L));
 			for (m = 0; m <= loopTo; m++)
 			{
@@ -442,12 +442,12 @@ namespace LandaRo
 
 			System.Resources.ResourceManager stringTable = new System.Resources.ResourceManager("LandaRo.CustomStrings", typeof(Form1).Assembly);
 
-			LineSeparator sep32 = new LineSeparator();
-			sep32.LineWidth = 1;
-			sep32.Offset = 0;
-			sep32.Percentage = 100;
-			sep32.LineColor = iTextSharp.text.BaseColor.BLUE;
-			separator = new iTextSharp.text.Chunk(sep32);
+			LineSeparator lineSeparator = new LineSeparator();
+			lineSeparator.LineWidth = 1;
+			lineSeparator.Offset = 0;
+			lineSeparator.Percentage = 100;
+			lineSeparator.LineColor = iTextSharp.text.BaseColor.BLUE;
+			separator = new iTextSharp.text.Chunk(lineSeparator);
 
 			errors = loadExpertErrors();
 
@@ -541,15 +541,15 @@ namespace LandaRo
 			string[] popResults;
 			string[] smtpResults;
 			int numDevs;
-			int n;
+			int numSmtp;
 			int m;
 			int[] widths;
 
-			LineSeparator sep3 = new LineSeparator();
-			sep3.LineWidth = 1;
-			sep3.Offset = 0;
-			sep3.Percentage = 100;
-			sep3.LineColor = iTextSharp.text.BaseColor.BLUE;
+			LineSeparator lineSeparator = new LineSeparator();
+			lineSeparator.LineWidth = 1;
+			lineSeparator.Offset = 0;
+			lineSeparator.Percentage = 100;
+			lineSeparator.LineColor = iTextSharp.text.BaseColor.BLUE;
 
 			table = new iTextSharp.text.pdf.PdfPTable(2);
 			widths = new int[] {
@@ -599,7 +599,7 @@ namespace LandaRo
 				table.AddCell(new iTextSharp.text.Phrase("", fontPortCfg));
 				table.AddCell(new iTextSharp.text.Phrase("", fontPortCfg));
 				int numPop3 = (int)GetUint32(checked((uint)(NUM_POP3_SERVERS + k * 4)));
-				n = (int)GetUint32(checked((uint)(NUM_SMTP_SERVERS + k * 4)));
+				numSmtp = (int)GetUint32(checked((uint)(NUM_SMTP_SERVERS + k * 4)));
 				//number of operational pop3
 				//number of operational smtp
 				//POP3 SERVER
@@ -631,7 +631,7 @@ namespace LandaRo
 					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
 				}
 				//SMTP SERVER
-				int loopTo2 = checked(n - 1);
+				int loopTo2 = checked(numSmtp - 1);
 				for (m = 0; m <= loopTo2; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("SMTP IP", fontPortCfg));
@@ -658,7 +658,7 @@ namespace LandaRo
 					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
 				}
 				pdfDoc.Add(table);
-				pdfDoc.Add(sep3);
+				pdfDoc.Add(lineSeparator);
 			}
 			if (numDevs == 0)
 			{

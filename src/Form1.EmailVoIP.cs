@@ -10,22 +10,22 @@ namespace LandaRo
         {
             int i;
 
-            string[] poP3EXPIRY = new string[7];
-            poP3EXPIRY[0] = this.srNoConnection;
-            poP3EXPIRY[1] = this.srConnectRefused;
-            poP3EXPIRY[2] = this.srUsernameRefused;
-            poP3EXPIRY[3] = this.srNotAuthenticated;
-            poP3EXPIRY[4] = this.srRetrieveError;
-            poP3EXPIRY[5] = this.srDeleteError;
-            poP3EXPIRY[6] = this.srLastConnectOK;
-            string[] sMTPEXPIRY = new string[7];
-            sMTPEXPIRY[0] = this.srNoConnection;
-            sMTPEXPIRY[1] = this.srConnectRefused;
-            sMTPEXPIRY[2] = this.srNoError;
-            sMTPEXPIRY[3] = this.srBadHello;
-            sMTPEXPIRY[4] = this.srBadEmailFrom;
-            sMTPEXPIRY[5] = this.srBadRecpTo;
-            sMTPEXPIRY[6] = this.srBadData;
+            string[] popResults = new string[7];
+            popResults[0] = this.srNoConnection;
+            popResults[1] = this.srConnectRefused;
+            popResults[2] = this.srUsernameRefused;
+            popResults[3] = this.srNotAuthenticated;
+            popResults[4] = this.srRetrieveError;
+            popResults[5] = this.srDeleteError;
+            popResults[6] = this.srLastConnectOK;
+            string[] smtpResults = new string[7];
+            smtpResults[0] = this.srNoConnection;
+            smtpResults[1] = this.srConnectRefused;
+            smtpResults[2] = this.srNoError;
+            smtpResults[3] = this.srBadHello;
+            smtpResults[4] = this.srBadEmailFrom;
+            smtpResults[5] = this.srBadRecpTo;
+            smtpResults[6] = this.srBadData;
 
             int devices = (int)GetUint32(NUM_EMAIL_DEVICES);
 
@@ -39,23 +39,23 @@ namespace LandaRo
                 int server = 0;
                 do
                 {
-                    object[] tempArr = new object[13]
+                    object[] values = new object[13]
                     {
                         getIPaddress(EMAIL_DEVICES_BASE + index * 16 + 4),
                         getIPaddress(POP3_SERVERS_BASE + index * 400 + server * 80 + 4),
                         getString(POP3_SERVERS_BASE + index * 400 + server * 80 + 8, 33),
                         GetUint32((uint)(POP3_SERVERS_BASE + index * 400 + server * 80 + 48)),
-                        statusText(poP3EXPIRY, GetUint32((uint)(POP3_SERVERS_BASE + index * 400 + server * 80 + 68))),
+                        statusText(popResults, GetUint32((uint)(POP3_SERVERS_BASE + index * 400 + server * 80 + 68))),
                         GetUint32((uint)(POP3_SERVERS_BASE + index * 400 + server * 80 + 52)),
                         GetUint32((uint)(POP3_SERVERS_BASE + index * 400 + server * 80 + 60)),
                         getIPaddress(SMTP_SERVERS_BASE + index * 400 + server * 80 + 4),
                         getString(SMTP_SERVERS_BASE + index * 400 + server * 80 + 8, 33),
                         GetUint32((uint)(SMTP_SERVERS_BASE + index * 400 + server * 80 + 48)),
-                        statusText(sMTPEXPIRY, GetUint32((uint)(SMTP_SERVERS_BASE + index * 400 + server * 80 + 68))),
+                        statusText(smtpResults, GetUint32((uint)(SMTP_SERVERS_BASE + index * 400 + server * 80 + 68))),
                         GetUint32((uint)(SMTP_SERVERS_BASE + index * 400 + server * 80 + 52)),
                         GetUint32((uint)(SMTP_SERVERS_BASE + index * 400 + server * 80 + 60))
                     };
-                    string text = string.Join(",", tempArr);
+                    string text = string.Join(",", values);
 
                     CSVDoc.WriteLine(text);
                     server++;
@@ -73,7 +73,7 @@ namespace LandaRo
         {
             bool flag;
             iTextSharp.text.pdf.draw.LineSeparator lineSeparator = new iTextSharp.text.pdf.draw.LineSeparator();
-            int[] VoiPWidths = new int[3]
+            int[] voipWidths = new int[3]
             {
                 3,
                 3,
@@ -121,7 +121,7 @@ namespace LandaRo
                     pdfPTable.HorizontalAlignment = 0;
                     pdfPTable.TotalWidth = 400f;
                     pdfPTable.LockedWidth = true;
-                    pdfPTable.SetWidths(VoiPWidths);
+                    pdfPTable.SetWidths(voipWidths);
 
                     pdfPTable.AddCell(new iTextSharp.text.Phrase(this.srStatistics, this.localfontPortCfgBold));
                     pdfPTable.AddCell(new iTextSharp.text.Phrase(this.srDevice, this.localfontPortCfgBold));
@@ -172,27 +172,27 @@ namespace LandaRo
             int lastPhone = phones - 1;
             for (int phone = i; phone <= lastPhone; phone += 1)
             {
-                string[] tempArr = new string[12];
-                tempArr[0] = getString(VOIP_BASE + phone * 1192 + 4, 51);
-                tempArr[1] = getString(VOIP_BASE + phone * 1192 + 55, 51);
-                tempArr[2] = getMAC(VOIP_BASE + phone * 1192 + 1148);
-                tempArr[3] = getIPaddress(VOIP_BASE + phone * 1192 + 1156);
-                tempArr[4] = GetUint16((uint)(VOIP_BASE + phone * 1192 + 1160)).ToString();
-                tempArr[5] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1164)).ToString();
-                tempArr[6] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1180)).ToString();
-                tempArr[7] = getIPaddress(VOIP_BASE + phone * 1192 + 1172) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1176)).ToString();
-                tempArr[8] = getIPaddress(VOIP_BASE + phone * 1192 + 1184) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1188)).ToString();
-                tempArr[9] = getString(VOIP_BASE + phone * 1192 + 372, 51);
-                tempArr[10] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 988)).ToString();
-                tempArr[11] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 992)).ToString();
-                string text = string.Join(",", tempArr);
+                string[] phoneValues = new string[12];
+                phoneValues[0] = getString(VOIP_BASE + phone * 1192 + 4, 51);
+                phoneValues[1] = getString(VOIP_BASE + phone * 1192 + 55, 51);
+                phoneValues[2] = getMAC(VOIP_BASE + phone * 1192 + 1148);
+                phoneValues[3] = getIPaddress(VOIP_BASE + phone * 1192 + 1156);
+                phoneValues[4] = GetUint16((uint)(VOIP_BASE + phone * 1192 + 1160)).ToString();
+                phoneValues[5] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1164)).ToString();
+                phoneValues[6] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 1180)).ToString();
+                phoneValues[7] = getIPaddress(VOIP_BASE + phone * 1192 + 1172) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1176)).ToString();
+                phoneValues[8] = getIPaddress(VOIP_BASE + phone * 1192 + 1184) + ":" + GetUint16((uint)(VOIP_BASE + phone * 1192 + 1188)).ToString();
+                phoneValues[9] = getString(VOIP_BASE + phone * 1192 + 372, 51);
+                phoneValues[10] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 988)).ToString();
+                phoneValues[11] = GetUint32((uint)(VOIP_BASE + phone * 1192 + 992)).ToString();
+                string text = string.Join(",", phoneValues);
                 CSVDoc.WriteLine(text);
                 flag = GetBool((uint)(VOIP_BASE + phone * 1192 + 972)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 976)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 980)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 984));
                 if (flag)
                 {
                     string when = !(GetBool((uint)(VOIP_BASE + phone * 1192 + 972)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 976))) ? this.srLast : this.srThis;
                     string direction = !(GetBool((uint)(VOIP_BASE + phone * 1192 + 972)) | GetBool((uint)(VOIP_BASE + phone * 1192 + 980))) ? this.srOutgoing : this.srIncoming;
-                    string[] tempArr1 = new string[21]
+                    string[] callValues = new string[21]
                     {
                         ",,,,,,,,,,,",
                         when + this.srCall + direction,
@@ -216,7 +216,7 @@ namespace LandaRo
                         (((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1144))) / 640.0).ToString(),
                         (((double)GetUint32((uint)(VOIP_BASE + phone * 1192 + 1068))) / 640.0).ToString()
                     };
-                    text = string.Join(",", tempArr1);
+                    text = string.Join(",", callValues);
                     CSVDoc.WriteLine(text);
                 }
             }

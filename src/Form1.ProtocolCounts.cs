@@ -94,14 +94,14 @@ namespace LandaRo
                                 break;
                             case 3:
                                 {
-                                    uint Result = GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4));
-                                    if (Result == 0x500)
+                                    uint etherType = GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4));
+                                    if (etherType == 0x500)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("NETBIOS", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x800)
+                                    else if (etherType == 0x800)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srIPv4, localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
@@ -111,8 +111,8 @@ namespace LandaRo
                                         {
                                             if (GetBool((uint)(PROTOCOL_BASE + 4 * 1664 + n_IPv4 * 52)) == true)
                                             {
-                                                uint Result_IPv4 = GetUint32((uint)(PROTOCOL_BASE + 4 * 1664 + n_IPv4 * 52 + 4));
-                                                switch (Result_IPv4)
+                                                uint ipType = GetUint32((uint)(PROTOCOL_BASE + 4 * 1664 + n_IPv4 * 52 + 4));
+                                                switch (ipType)
                                                 {
                                                     case 0x01:
                                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + "ICMP", localfontPortCfg));
@@ -168,13 +168,13 @@ namespace LandaRo
                                             }
                                         }
                                     }
-                                    else if (Result == 0x806)
+                                    else if (etherType == 0x806)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srARP, localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x86dd)
+                                    else if (etherType == 0x86dd)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srIPv6, localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
@@ -184,8 +184,8 @@ namespace LandaRo
                                         {
                                             if (GetBool((uint)(PROTOCOL_BASE + 7 * 1664 + n_IPv6 * 52)) == true)
                                             {
-                                                uint Result_IPv6 = GetUint32((uint)(PROTOCOL_BASE + 7 * 1664 + n_IPv6 * 52 + 4));
-                                                switch (Result_IPv6)
+                                                uint ip6Type = GetUint32((uint)(PROTOCOL_BASE + 7 * 1664 + n_IPv6 * 52 + 4));
+                                                switch (ip6Type)
                                                 {
                                                     case 0x3a:
                                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + "ICMP", localfontPortCfg));
@@ -241,67 +241,67 @@ namespace LandaRo
                                             }
                                         }
                                     }
-                                    else if (Result == 0x814c)
+                                    else if (etherType == 0x814c)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("SNMP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x88cc)
+                                    else if (etherType == 0x88cc)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("LLDP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x2000)
+                                    else if (etherType == 0x2000)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("CDP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x809b)
+                                    else if (etherType == 0x809b)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("APPLETALK", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x8035)
+                                    else if (etherType == 0x8035)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("RARP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x8863)
+                                    else if (etherType == 0x8863)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPoe(DIS)", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x8864)
+                                    else if (etherType == 0x8864)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPoe(SES)", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x80f3)
+                                    else if (etherType == 0x80f3)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("AARP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x880b)
+                                    else if (etherType == 0x880b)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPP", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x8137)
+                                    else if (etherType == 0x8137)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("IPX", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
-                                    else if (Result == 0x888e)
+                                    else if (etherType == 0x888e)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("802.1X", localfontPortCfg));
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));

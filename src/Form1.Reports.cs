@@ -190,11 +190,11 @@ namespace LandaRo
             int intConfig;
             PORT localPort;
 
-            long third_party_ticks = getLong(384000);
+            long fileTicks = getLong(384000);
             string data_dateString;
-            if (third_party_ticks > 0)
+            if (fileTicks > 0)
             {
-                data_dateString = fileGetDate(third_party_ticks, "g");
+                data_dateString = fileGetDate(fileTicks, "g");
             }
             else
             {

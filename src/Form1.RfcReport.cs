@@ -18,8 +18,8 @@ namespace LandaRo
     {
         private string rfcReportGen()
         {
-            uint IntTemp;
-            uint LngTemp;
+            uint burstSize;
+            uint maxBitRatePct;
             long LngFileTime;
             iTextSharp.text.Chunk CRLine;
             int k;
@@ -52,21 +52,21 @@ namespace LandaRo
             string StrFPS = "";
             string StrThroughPct = null;
             string Str_min = null;
-            double Temp = 0;
+            double Min = 0;
             string StrAvg = null;
             double Avg = 0;
             string Str_max = null;
             double Max = 0;
-            string StrTemp2;
-            double Temp2;
+            string StrLoss;
+            double lossPct;
             int n;
             System.Windows.Forms.DataVisualization.Charting.Chart myChart2;
             string legend;
             iTextSharp.text.pdf.draw.LineSeparator line;
             int colspan;
             uint r;
-            int TempCnt;
-            uint Lngs3;
+            int stepCount;
+            uint resultStatus;
             int l;
             string DateString;
             System.DateTime DateVar;
@@ -263,8 +263,8 @@ namespace LandaRo
                                 break;
                             }
                     }
-                    Lngs3 = (uint)GetUint32((uint)(612 + 4 * i));
-                    switch (Lngs3)
+                    resultStatus = (uint)GetUint32((uint)(612 + 4 * i));
+                    switch (resultStatus)
                     {
                         case 0:
                             {
@@ -439,8 +439,8 @@ namespace LandaRo
                                 break;
                             }
                     }
-                    Lngs3 = (uint)GetUint32((uint)(696 + 4 * i));
-                    switch (Lngs3)
+                    resultStatus = (uint)GetUint32((uint)(696 + 4 * i));
+                    switch (resultStatus)
                     {
                         case 0:
                             {
@@ -452,8 +452,8 @@ namespace LandaRo
 
                         case 1:
                             {
-                                Temp = (uint)GetUint32((uint)(724 + 4 * i)) * 0.025;
-                                Str_min = Temp.ToString("0") + "us";
+                                Min = (uint)GetUint32((uint)(724 + 4 * i)) * 0.025;
+                                Str_min = Min.ToString("0") + "us";
                                 Avg = (uint)GetUint32((uint)(752 + 4 * i)) * 0.025;
                                 StrAvg = Avg.ToString("0") + "us";
                                 Max = (uint)GetUint32((uint)(780 + 4 * i)) * 0.025;
@@ -473,7 +473,7 @@ namespace LandaRo
                     if ((Strings.StrComp(Str_min, srNA, Constants.vbBinaryCompare)!=0 & Strings.StrComp(Str_min, srTimedOut, Constants.vbBinaryCompare)!=0))
                     {
                         var _with10 = myChart.Series["min"].Points;
-                        var _with11 = _with10.Add(Temp);
+                        var _with11 = _with10.Add(Min);
                         _with11.AxisLabel = FrameSize.ToString();
 
                         myChart.Series["avg"].Points.Add(Avg);
@@ -538,19 +538,19 @@ namespace LandaRo
                 _Document.Add(new Paragraph(srFrameLossResult, localFont12));
                 _Document.Add(CRLine);
 
-                LngTemp = GetUint32(80u);
+                maxBitRatePct = GetUint32(80u);
                 LngsSweep = GetUint32(112u);
-                TempCnt = (int)Math.Round(((double)LngTemp / (double)LngsSweep));
-                colspan = TempCnt / 10;
-                if ((TempCnt % 10) > 0)
+                stepCount = (int)Math.Round(((double)maxBitRatePct / (double)LngsSweep));
+                colspan = stepCount / 10;
+                if ((stepCount % 10) > 0)
                 {
                     colspan += 1;
                 }
 
                 bool[] UDPConfSucceeded;
-                UDPConfSucceeded = new bool[TempCnt+1];
+                UDPConfSucceeded = new bool[stepCount+1];
                 k = 0;
-                for(int kl = 0; kl <= TempCnt - 1; kl++)
+                for(int kl = 0; kl <= stepCount - 1; kl++)
                 {
                     UDPConfSucceeded[kl] = false;
                     for (int ml = 0;ml<=6;ml++){
@@ -578,7 +578,7 @@ namespace LandaRo
                 {
                     if (m == colspan)
                     {
-                        l = 1 + (TempCnt - (m - 1) * 10);
+                        l = 1 + (stepCount - (m - 1) * 10);
                     }
                     else
                     {
@@ -654,19 +654,19 @@ namespace LandaRo
 
                             if (GetBool((uint)(6408 + 400 * i + 4 * k)))
                             {
-                                Temp2 = (uint)GetUint32((uint)(808 + 400 * i + 4 * k)) / (double)GetUint32((uint)(3608 + 400 * i + 4 * k));
-                                Temp2 *= 100d;
+                                lossPct = (uint)GetUint32((uint)(808 + 400 * i + 4 * k)) / (double)GetUint32((uint)(3608 + 400 * i + 4 * k));
+                                lossPct *= 100d;
                                 //Frame Size, FrameLoss
                                 var _with14 = myChart.Series[FormatedStr].Points;
-                                n = _with14.AddXY(FrameSize.ToString(), Temp2);
+                                n = _with14.AddXY(FrameSize.ToString(), lossPct);
                                 myChart.Series[FormatedStr].Points[n].AxisLabel = FrameSize.ToString();
-                                StrTemp2 = Temp2.ToString("0.00") + "%";
+                                StrLoss = lossPct.ToString("0.00") + "%";
                             }
                             else
                             {
-                                StrTemp2 = "---";
+                                StrLoss = "---";
                             }
-                            tbl.AddCell(new iTextSharp.text.Phrase(StrTemp2, fontPortCfg));
+                            tbl.AddCell(new iTextSharp.text.Phrase(StrLoss, fontPortCfg));
                         }
 
                     }
@@ -776,8 +776,8 @@ namespace LandaRo
                             }
                     }
                     tbl.AddCell(new iTextSharp.text.Phrase(FrameSize.ToString(), fontPortCfg));
-                    Lngs3 = (uint)GetUint32((uint)(9636 + 4 * i));
-                    switch (Lngs3)
+                    resultStatus = (uint)GetUint32((uint)(9636 + 4 * i));
+                    switch (resultStatus)
                     {
                         case 0:
                             {
@@ -787,10 +787,10 @@ namespace LandaRo
 
                         case 1:
                             {
-                                IntTemp = (uint)GetUint32((uint)(9608 + 4 * i));
-                                FormatedStr = ">" + engIntFormat(IntTemp);
+                                burstSize = (uint)GetUint32((uint)(9608 + 4 * i));
+                                FormatedStr = ">" + engIntFormat(burstSize);
                                 var _with17 = myChart.Series["burst"].Points;
-                                var _with18 = _with17.Add(IntTemp / (double)1000);
+                                var _with18 = _with17.Add(burstSize / (double)1000);
                                 _with18.AxisLabel = FrameSize.ToString();
                                 break;
                             }
