@@ -250,17 +250,17 @@ namespace LandaRo
 
 		private byte[] ReverseBytes(byte[] inArray)
 		{
-			int X = Conversion.Int(inArray.Length) - 1;
+			int last = inArray.Length - 1;
 
 			byte temp;
 
-			var loopTo = X / 2;
-			for (int i = 0; i <= loopTo; i++)
+			int half = last / 2;
+			for (int i = 0; i <= half; i++)
 			{
 				temp = inArray[i];
-				inArray[i] = inArray[X];
-				inArray[X] = temp;
-				X = Conversion.Int(X - 1);
+				inArray[i] = inArray[last];
+				inArray[last] = temp;
+				last--;
 			}
 
 			return inArray;
@@ -279,8 +279,7 @@ namespace LandaRo
 			workCol2 = new System.Data.DataColumn("Name", System.Type.GetType("System.String"));
 			workTable.Columns.Add(workCol2);
 
-			var loopTo = 4;
-			for (int i = 0; i <= loopTo; i++)
+			for (int i = 0; i <= 4; i++)
 			{
 				workRow = workTable.NewRow();
 				workRow["ID"] = i;
@@ -312,47 +311,47 @@ namespace LandaRo
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srMAC, font8));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getMAC(Convert.ToInt32(MAC1 + 6 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getMAC(MAC1 + 6 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srIPAddress, localfontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(IP1 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(IP1 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srSubnet, localfontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(SUBNET1 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(SUBNET1 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srGateway, localfontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(GATEWAY1 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(GATEWAY1 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srDHCP, fontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DHCP1 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(DHCP1 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srWINS, fontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(WINS1 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(WINS1 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS1", fontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS11 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(DNS11 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS2", fontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS12 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(DNS12 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("DNS3", fontPortCfg));
 			setupDataTable.AddCell(cell);
-			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(Convert.ToInt32(DNS13 + 4 * portNum)), fontPortCfg));
+			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(getIPaddress(DNS13 + 4 * portNum), fontPortCfg));
 			setupDataTable.AddCell(cell);
 
 			cell = new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(srLeaseTime, localfontPortCfg));
@@ -368,19 +367,16 @@ namespace LandaRo
 		{
 			double t;
 
-			iTextSharp.text.pdf.PdfPTable setupDataTable = new iTextSharp.text.pdf.PdfPTable(2);
-			int[] columnWidths = { 0, 0 };
-
 			CSVDoc.WriteLine("Port " + portLabel + " Setting,Value");
-			CSVDoc.WriteLine(srMAC + "," + getMAC(Convert.ToInt32(MAC1 + 6 * portNum)));
-			CSVDoc.WriteLine(srIPAddress + "," + getIPaddress(Convert.ToInt32(IP1 + 4 * portNum)));
-			CSVDoc.WriteLine(srSubnet + "," + getIPaddress(Convert.ToInt32(SUBNET1 + 4 * portNum)));
-			CSVDoc.WriteLine(srGateway + "," + getIPaddress(Convert.ToInt32(GATEWAY1 + 4 * portNum)));
-			CSVDoc.WriteLine(srDHCP + "," + getIPaddress(Convert.ToInt32(DHCP1 + 4 * portNum)));
-			CSVDoc.WriteLine(srWINS + "," + getIPaddress(Convert.ToInt32(WINS1 + 4 * portNum)));
-			CSVDoc.WriteLine("DNS1," + getIPaddress(Convert.ToInt32(DNS11 + 4 * portNum)));
-			CSVDoc.WriteLine("DNS2," + getIPaddress(Convert.ToInt32(DNS12 + 4 * portNum)));
-			CSVDoc.WriteLine("DNS3," + getIPaddress(Convert.ToInt32(DNS13 + 4 * portNum)));
+			CSVDoc.WriteLine(srMAC + "," + getMAC(MAC1 + 6 * portNum));
+			CSVDoc.WriteLine(srIPAddress + "," + getIPaddress(IP1 + 4 * portNum));
+			CSVDoc.WriteLine(srSubnet + "," + getIPaddress(SUBNET1 + 4 * portNum));
+			CSVDoc.WriteLine(srGateway + "," + getIPaddress(GATEWAY1 + 4 * portNum));
+			CSVDoc.WriteLine(srDHCP + "," + getIPaddress(DHCP1 + 4 * portNum));
+			CSVDoc.WriteLine(srWINS + "," + getIPaddress(WINS1 + 4 * portNum));
+			CSVDoc.WriteLine("DNS1," + getIPaddress(DNS11 + 4 * portNum));
+			CSVDoc.WriteLine("DNS2," + getIPaddress(DNS12 + 4 * portNum));
+			CSVDoc.WriteLine("DNS3," + getIPaddress(DNS13 + 4 * portNum));
 			t = GetUint32(Convert.ToUInt32(LEASE1 + 4 * portNum)) / 1000.0;
 			CSVDoc.WriteLine(srLeaseTime + "," + t.ToString("0.0") + " Seconds");
 		}
@@ -583,7 +579,6 @@ namespace LandaRo
 			}
 
 			// Retrieve the device list
-			loadedDeviceSizes = new int[0 + 1 + 1];
 			loadedDeviceSizes = loadDevices();
 
 			if (CheckBoxExpert.CheckState == CheckState.Checked)

@@ -51,21 +51,21 @@ namespace LandaRo
 
 		private Form1.PORT getLinkPort()
 		{
-			Form1.PORT getLinkPortRet = default(Form1.PORT);
+			Form1.PORT linkPort;
 			if (GetUint32(PORT_LINK_BASE) > 0)
 			{
-				getLinkPortRet = Form1.PORT.port1;
+				linkPort = Form1.PORT.port1;
 			}
 			else if (GetUint32(PORT_LINK_BASE + 76) > 0)
 			{
-				getLinkPortRet = Form1.PORT.port2;
+				linkPort = Form1.PORT.port2;
 			}
 			else
 			{
-				getLinkPortRet = Form1.PORT.port1;
+				linkPort = Form1.PORT.port1;
 			}
 
-			return getLinkPortRet;
+			return linkPort;
 		}
 		/// <summary>
 		/// iTextSharp PDF report creation
@@ -316,8 +316,7 @@ namespace LandaRo
 			lineSeparator.Percentage = 100;
 			lineSeparator.LineColor = iTextSharp.text.BaseColor.BLUE;
 			separator = new iTextSharp.text.Chunk(lineSeparator);
-			int loopTo = checked((int)(unchecked((long)targetNum) - 1L));
-			for (m = 0; m <= loopTo; m++)
+			for (m = 0; m < targetNum; m++)
 			{
 				table = new iTextSharp.text.pdf.PdfPTable(3);
 				//Create a table on every page process cycle
@@ -416,8 +415,7 @@ namespace LandaRo
 			int m;
 
 			CSVDoc.WriteLine("Device Name,IP Address,MAC,Last Attempt (ms),Minimum (ms),Maximum (ms), Average (ms),Attempts,Lost,Bad");
-			int loopTo = checked((int)(unchecked((long)targetNum) - 1L));
-			for (m = 0; m <= loopTo; m++)
+			for (m = 0; m < targetNum; m++)
 			{
 				//DEVICENAME
 				strTemp = getString(checked(PING_TARGETS_BASE + m * 100 + 20), 17);
@@ -453,13 +451,11 @@ namespace LandaRo
 
 			pdfDoc.Add(separator);
 			allClear = false;
-			int loopTo = errors.GetUpperBound(0);
-			for (k = 0; k <= loopTo; k++)
+			for (k = 0; k <= errors.GetUpperBound(0); k++)
 			{
 				foundProblem = false;
 				//see if one has been detected on port
-				int loopTo1 = 7;
-				for (probResult = 0; probResult <= loopTo1; probResult++)
+				for (probResult = 0; probResult <= 7; probResult++)
 				{
 					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + 32 * k + 4 * probResult))))
 					{
@@ -502,13 +498,11 @@ namespace LandaRo
 			CSVDoc.WriteLine("Problem #,Description,Number of Instances");
 
 			foundProblem = false;
-			int loopTo = errors.GetUpperBound(0);
-			for (k = 0; k <= loopTo; k++)
+			for (k = 0; k <= errors.GetUpperBound(0); k++)
 			{
 				foundProblem = false;
 				//see if one has been detected on port
-				int loopTo1 = 7;
-				for (probResult = 0; probResult <= loopTo1; probResult++)
+				for (probResult = 0; probResult <= 7; probResult++)
 				{
 					if (GetBool(checked((uint)(PROBLEMS_BASE + 1056 * portNum + 32 * k + 4 * probResult))))
 					{
@@ -582,8 +576,7 @@ namespace LandaRo
                                             srBadData
                                         };
 			numDevs = (int)GetUint32(NUM_EMAIL_DEVICES);
-			int loopTo = checked(numDevs - 1);
-			for (k = 0; k <= loopTo; k++)
+			for (k = 0; k < numDevs; k++)
 			{
 				table = new iTextSharp.text.pdf.PdfPTable(2);
 				table.DefaultCell.Border = 0;
@@ -603,8 +596,7 @@ namespace LandaRo
 				//number of operational pop3
 				//number of operational smtp
 				//POP3 SERVER
-				int loopTo1 = checked(numPop3 - 1);
-				for (m = 0; m <= loopTo1; m++)
+				for (m = 0; m < numPop3; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("POP3 IP", fontPortCfg));
 					//"POP3 IP
@@ -631,8 +623,7 @@ namespace LandaRo
 					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
 				}
 				//SMTP SERVER
-				int loopTo2 = checked(numSmtp - 1);
-				for (m = 0; m <= loopTo2; m++)
+				for (m = 0; m < numSmtp; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("SMTP IP", fontPortCfg));
 					//"SMTP IP

@@ -8,8 +8,6 @@ namespace LandaRo
     {
         private void printEmailCSV(ref StreamWriter CSVDoc)
         {
-            int i;
-
             string[] popResults = new string[7];
             popResults[0] = this.srNoConnection;
             popResults[1] = this.srConnectRefused;
@@ -27,12 +25,10 @@ namespace LandaRo
             smtpResults[5] = this.srBadRecpTo;
             smtpResults[6] = this.srBadData;
 
-            int devices = (int)GetUint32(NUM_EMAIL_DEVICES);
+            int emailDevices = (int)GetUint32(NUM_EMAIL_DEVICES);
 
             CSVDoc.WriteLine("Device IP Address,POP3 IP Address,Username,Logins,Last,Received,Deleted,SMTP IP Address,SMTP Username,SMTP Logins,Last,Sent,Failed");
-            i = 0;
-            int lastDevice = devices - 1;
-            for (int index = i; index <= lastDevice; index += 1)
+            for (int index = 0; index < emailDevices; index++)
             {
                 int pop3Servers = (int)this.GetUint32((uint)(NUM_POP3_SERVERS + index * 4));
                 int smtpServers = (int)this.GetUint32((uint)(NUM_SMTP_SERVERS + index * 4));
@@ -81,9 +77,7 @@ namespace LandaRo
             };
             int phones = (int)this.GetUint32(NUM_VOIP_LINES);
 
-            int i = 0;
-            int lastPhone = phones - 1;
-            for (int phone = i; phone <= lastPhone; phone += 1)
+            for (int phone = 0; phone < phones; phone++)
             {
                 pdfDoc.Add(new iTextSharp.text.Paragraph(this.srLine, this.localFont12));
 
@@ -168,9 +162,7 @@ namespace LandaRo
             int phones = (int)GetUint32(NUM_VOIP_LINES);
 
             CSVDoc.WriteLine("Phone Number,SIP Email Address,MAC Address,IP Address,Port,Registration Attempts,OK,To,From,Status,Calls In,Calls Out,Call,Status,From,To,Media Stream Server,Server Port,Media Stream Device,Device Port,Device RTCP Frames,Server RTCP Frames,Device RTP Frames,Server RTP Frames,Device Restarts,Server Restarts,Device Misorders,Server Misorders,Device Lost,Server Lost,Device Jitter(ms), Server Jitter(ms)");
-            int i = 0;
-            int lastPhone = phones - 1;
-            for (int phone = i; phone <= lastPhone; phone += 1)
+            for (int phone = 0; phone < phones; phone++)
             {
                 string[] phoneValues = new string[12];
                 phoneValues[0] = getString(VOIP_BASE + phone * 1192 + 4, 51);

@@ -186,7 +186,7 @@ namespace LandaRo
         private void detToCSV()
         {
             StreamWriter localWrite = new StreamWriter(detReportPath + "csv", false);
-            int[] port = new int[2];
+            int[] port;
             int intConfig;
             PORT localPort;
 

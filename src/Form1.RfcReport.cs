@@ -29,8 +29,7 @@ namespace LandaRo
             iTextSharp.text.Document _Document = new iTextSharp.text.Document(PageSize.LETTER);
 
             PdfPTable tbl = new PdfPTable(2);
-            var _with1 = (PdfPCell)tbl.DefaultCell;
-            _with1.Border = iTextSharp.text.Rectangle.NO_BORDER;
+            tbl.DefaultCell.Border = iTextSharp.text.Rectangle.NO_BORDER;
             tbl.HorizontalAlignment = Element.ALIGN_LEFT;
             tbl.TotalWidth = 300f;
             tbl.LockedWidth = true;
@@ -82,8 +81,7 @@ namespace LandaRo
                 cust_img.ScaleAbsolute(100f, 100f);
 
                 tblImg = new PdfPTable(1);
-                var _with2 = tblImg.DefaultCell;
-                _with2.Border = iTextSharp.text.Rectangle.NO_BORDER;
+                tblImg.DefaultCell.Border = iTextSharp.text.Rectangle.NO_BORDER;
                 tblImg.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tblImg.HorizontalAlignment = Element.ALIGN_RIGHT;
                 tblImg.TotalWidth = 75f;
@@ -204,8 +202,7 @@ namespace LandaRo
                 _Document.Add(new Paragraph(srThruputResult, localFont12));
                 _Document.Add(CRLine);
                 tbl = new PdfPTable(4);
-                var _with3 = (PdfPCell)tbl.DefaultCell;
-                _with3.Border = iTextSharp.text.Rectangle.BOX;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 300f;
@@ -263,7 +260,7 @@ namespace LandaRo
                                 break;
                             }
                     }
-                    resultStatus = (uint)GetUint32((uint)(612 + 4 * i));
+                    resultStatus = GetUint32((uint)(612 + 4 * i));
                     switch (resultStatus)
                     {
                         case 0:
@@ -295,15 +292,11 @@ namespace LandaRo
                     }
                     if ((Strings.StrComp(StrBPS, srNA, Constants.vbBinaryCompare)!=0 & Strings.StrComp(StrBPS, srTimedOut, Constants.vbBinaryCompare)!=0))
                     {
-                        var _with4 = myChart.Series["Throughput"].Points;
-                        var _with5 = _with4.Add((LngsSweep / (double)1000000));
-                        _with5.AxisLabel = FrameSize.ToString();
+                        myChart.Series["Throughput"].Points.Add((LngsSweep / (double)1000000)).AxisLabel = FrameSize.ToString();
                     }
                     if ((Strings.StrComp(StrFPS, srNA, Constants.vbBinaryCompare)!=0 & Strings.StrComp(StrFPS, srTimedOut, Constants.vbBinaryCompare)!=0))
                     {
-                        var _with6 = myChart2.Series["Throughput"].Points;
-                        var _with7 = _with6.Add((FrameRate / (double)1000));
-                        _with7.AxisLabel = FrameSize.ToString();
+                        myChart2.Series["Throughput"].Points.Add((FrameRate / (double)1000)).AxisLabel = FrameSize.ToString();
                     }
                     tbl.AddCell(new iTextSharp.text.Phrase(FrameSize.ToString(), localfontPortCfg));
                     tbl.AddCell(new iTextSharp.text.Phrase(StrFPS, localfontPortCfg));
@@ -322,8 +315,7 @@ namespace LandaRo
                 imgStat = iTextSharp.text.Image.GetInstance(Path.GetTempPath() + "throughputBPS.png");
                 imgStat.ScaleAbsolute(100f, 100f);
                 tbl = new PdfPTable(2);
-                var _with8 = tbl.DefaultCell;
-                _with8.Border = iTextSharp.text.Rectangle.BOX;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 400f;
@@ -381,8 +373,7 @@ namespace LandaRo
                 _Document.Add(new Paragraph(srLatencyResult, localFont12));
                 _Document.Add(CRLine);
                 tbl = new PdfPTable(4);
-                var _with9 = (PdfPCell)tbl.DefaultCell;
-                _with9.Border = iTextSharp.text.Rectangle.BOX;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 300f;
@@ -439,7 +430,7 @@ namespace LandaRo
                                 break;
                             }
                     }
-                    resultStatus = (uint)GetUint32((uint)(696 + 4 * i));
+                    resultStatus = GetUint32((uint)(696 + 4 * i));
                     switch (resultStatus)
                     {
                         case 0:
@@ -452,11 +443,11 @@ namespace LandaRo
 
                         case 1:
                             {
-                                Min = (uint)GetUint32((uint)(724 + 4 * i)) * 0.025;
+                                Min = GetUint32((uint)(724 + 4 * i)) * 0.025;
                                 Str_min = Min.ToString("0") + "us";
-                                Avg = (uint)GetUint32((uint)(752 + 4 * i)) * 0.025;
+                                Avg = GetUint32((uint)(752 + 4 * i)) * 0.025;
                                 StrAvg = Avg.ToString("0") + "us";
-                                Max = (uint)GetUint32((uint)(780 + 4 * i)) * 0.025;
+                                Max = GetUint32((uint)(780 + 4 * i)) * 0.025;
                                 Str_max = Max.ToString("0") + "us";
 
                                 break;
@@ -472,9 +463,7 @@ namespace LandaRo
                     }
                     if ((Strings.StrComp(Str_min, srNA, Constants.vbBinaryCompare)!=0 & Strings.StrComp(Str_min, srTimedOut, Constants.vbBinaryCompare)!=0))
                     {
-                        var _with10 = myChart.Series["min"].Points;
-                        var _with11 = _with10.Add(Min);
-                        _with11.AxisLabel = FrameSize.ToString();
+                        myChart.Series["min"].Points.Add(Min).AxisLabel = FrameSize.ToString();
 
                         myChart.Series["avg"].Points.Add(Avg);
                         myChart.Series["max"].Points.Add(Max);
@@ -491,8 +480,7 @@ namespace LandaRo
                 myChart.SaveImage(Path.GetTempPath() + "latency.png", System.Drawing.Imaging.ImageFormat.Png);
                 _Document.Add(tbl);
                 tbl = new PdfPTable(1);
-                var _with12 = tbl.DefaultCell;
-                _with12.Border = iTextSharp.text.Rectangle.NO_BORDER;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.NO_BORDER;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 400f;
@@ -585,8 +573,7 @@ namespace LandaRo
                         l = 11;
                     }
                     tbl = new PdfPTable(l);
-                    var _with13 = (PdfPCell)tbl.DefaultCell;
-                    _with13.Border = iTextSharp.text.Rectangle.BOX;
+                    tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                     tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                     tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                     tbl.TotalWidth = l * 45;
@@ -654,11 +641,10 @@ namespace LandaRo
 
                             if (GetBool((uint)(6408 + 400 * i + 4 * k)))
                             {
-                                lossPct = (uint)GetUint32((uint)(808 + 400 * i + 4 * k)) / (double)GetUint32((uint)(3608 + 400 * i + 4 * k));
+                                lossPct = GetUint32((uint)(808 + 400 * i + 4 * k)) / (double)GetUint32((uint)(3608 + 400 * i + 4 * k));
                                 lossPct *= 100d;
                                 //Frame Size, FrameLoss
-                                var _with14 = myChart.Series[FormatedStr].Points;
-                                n = _with14.AddXY(FrameSize.ToString(), lossPct);
+                                n = myChart.Series[FormatedStr].Points.AddXY(FrameSize.ToString(), lossPct);
                                 myChart.Series[FormatedStr].Points[n].AxisLabel = FrameSize.ToString();
                                 StrLoss = lossPct.ToString("0.00") + "%";
                             }
@@ -678,8 +664,7 @@ namespace LandaRo
                 {
                     myChart.SaveImage(Path.GetTempPath() + "frameLoss.png", System.Drawing.Imaging.ImageFormat.Png);
                     tbl = new PdfPTable(1);
-                    var _with15 = (PdfPCell)tbl.DefaultCell;
-                    _with15.Border = iTextSharp.text.Rectangle.BOX;
+                    tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                     tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                     tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                     tbl.TotalWidth = 400f;
@@ -726,8 +711,7 @@ namespace LandaRo
                 _Document.Add(new Paragraph(srB2BResult, localFont12));
                 _Document.Add(CRLine);
                 tbl = new PdfPTable(2);
-                var _with16 = (PdfPCell)tbl.DefaultCell;
-                _with16.Border = iTextSharp.text.Rectangle.BOX;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 300f;
@@ -776,7 +760,7 @@ namespace LandaRo
                             }
                     }
                     tbl.AddCell(new iTextSharp.text.Phrase(FrameSize.ToString(), fontPortCfg));
-                    resultStatus = (uint)GetUint32((uint)(9636 + 4 * i));
+                    resultStatus = GetUint32((uint)(9636 + 4 * i));
                     switch (resultStatus)
                     {
                         case 0:
@@ -787,11 +771,9 @@ namespace LandaRo
 
                         case 1:
                             {
-                                burstSize = (uint)GetUint32((uint)(9608 + 4 * i));
+                                burstSize = GetUint32((uint)(9608 + 4 * i));
                                 FormatedStr = ">" + engIntFormat(burstSize);
-                                var _with17 = myChart.Series["burst"].Points;
-                                var _with18 = _with17.Add(burstSize / (double)1000);
-                                _with18.AxisLabel = FrameSize.ToString();
+                                myChart.Series["burst"].Points.Add(burstSize / (double)1000).AxisLabel = FrameSize.ToString();
                                 break;
                             }
 
@@ -807,8 +789,7 @@ namespace LandaRo
                 myChart.SaveImage(Path.GetTempPath() + "burst.png", System.Drawing.Imaging.ImageFormat.Png);
 
                 tbl = new PdfPTable(1);
-                var _with19 = tbl.DefaultCell;
-                _with19.Border = iTextSharp.text.Rectangle.BOX;
+                tbl.DefaultCell.Border = iTextSharp.text.Rectangle.BOX;
                 tbl.DefaultCell.HorizontalAlignment = Element.ALIGN_CENTER;
                 tbl.HorizontalAlignment = Element.ALIGN_LEFT;
                 tbl.TotalWidth = 250f;

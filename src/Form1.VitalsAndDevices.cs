@@ -7,52 +7,52 @@ namespace LandaRo {
     public partial class Form1 : System.Windows.Forms.Form {
         private void printPortVitals(ref iTextSharp.text.Document pdfDoc, int portNum) {
             iTextSharp.text.pdf.PdfPTable pptable = new iTextSharp.text.pdf.PdfPTable(2);
-            int[] iArr = new int[2];
+            int[] widths = new int[2];
             pptable.HorizontalAlignment = 0;
             pptable.TotalWidth = 250f;
             pptable.LockedWidth = true;
-            iArr[0] = 3;
-            iArr[1] = 2;
-            pptable.SetWidths(iArr);
+            widths[0] = 3;
+            widths[1] = 2;
+            pptable.SetWidths(widths);
 
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srElapsedTime, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.time_since_cleared) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTimeUnlinked, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.total_time_unlinked) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srMaxFrame, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.max_frame_size).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srTotalHealth, this.localfontPortCfgBold)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(" ", this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodFrames, this.localfontPortCfgBold)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srPause, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.pause_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUnicast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.unicast_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srMulticast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.multicast_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srBroadcast, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.broadcast_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srGoodBytes, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_byte_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.srBadFrames, this.localfontPortCfgBold)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.bad_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srUndersized, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.undersize_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srOversized, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.oversize_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srAlignment, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.alignment_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCollision, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.collision_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srCRC, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.crc_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srFragment, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.fragment_error_frame_count).ToString(), this.fontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase("    " + this.srIPV6Errors, this.localfontPortCfg)));
-            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell((iTextSharp.text.Phrase)new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.ipv6_errors).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srElapsedTime, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.time_since_cleared) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srTimeUnlinked, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(((double)this.getHealthStat(0, portNum, (int)HEALTH_STAT.total_time_unlinked) / 1000.0).ToString("0.0") + " " + this.srSeconds, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srMaxFrame, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.max_frame_size).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srTotalHealth, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(" ", this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srGoodFrames, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srPause, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.pause_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srUnicast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.unicast_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srMulticast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.multicast_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srBroadcast, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.broadcast_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srGoodBytes, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.good_byte_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.srBadFrames, this.localfontPortCfgBold)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.bad_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srUndersized, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.undersize_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srOversized, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.oversize_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srAlignment, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.alignment_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srCollision, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.collision_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srCRC, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.crc_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srFragment, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.fragment_error_frame_count).ToString(), this.fontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase("    " + this.srIPV6Errors, this.localfontPortCfg)));
+            pptable.AddCell(new iTextSharp.text.pdf.PdfPCell(new iTextSharp.text.Phrase(this.getHealthStat(0, portNum, (int)HEALTH_STAT.ipv6_errors).ToString(), this.fontPortCfg)));
 
-            pdfDoc.Add((iTextSharp.text.IElement)pptable);
+            pdfDoc.Add(pptable);
         }
 
         private void printPortVitalsCSV(ref System.IO.StreamWriter CSVDoc, int portNum) {
@@ -81,24 +81,23 @@ namespace LandaRo {
             ls.LineWidth = 1f;
             ls.Offset = 0f;
             ls.Percentage = 100f;
-            ls.LineColor = (iTextSharp.text.BaseColor)iTextSharp.text.BaseColor.BLUE;
+            ls.LineColor = iTextSharp.text.BaseColor.BLUE;
 
             // We use a Chunk to hold the LineSeparator
             iTextSharp.text.Chunk c = new iTextSharp.text.Chunk(ls);
             int i = 0;
             while (i <= deviceCount - 1) {
                 pdfDoc.Add(c);
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].mac.ToString(), fontPortCfg));
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.devices[portNum, i].mac.ToString(), fontPortCfg));
                 if (!string.IsNullOrEmpty(this.devices[portNum, i].ouiName))
-                    pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].ouiName, fontPortCfg));
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].ipAddress.ToString(), fontPortCfg));
+                    pdfDoc.Add(new iTextSharp.text.Paragraph(this.devices[portNum, i].ouiName, fontPortCfg));
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.devices[portNum, i].ipAddress.ToString(), fontPortCfg));
                 if (!string.IsNullOrEmpty(this.devices[portNum, i].name))
-                    pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.devices[portNum, i].name.ToString(), fontPortCfg));
+                    pdfDoc.Add(new iTextSharp.text.Paragraph(this.devices[portNum, i].name.ToString(), fontPortCfg));
 
                 string txPercentage = this.getTxPercentage(this.devices[portNum, i].tx_frames, this.totalTxFrames[portNum]);
-                iTextSharp.text.Document thisDocument = pdfDoc;
                 string[] strArray = new string[] { "Tx= ", this.devices[portNum, i].tx_frames.ToString(), " ", this.srFrames, "(", txPercentage, ")" };
-                thisDocument.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(string.Concat(strArray), this.localfontPortCfg));
+                pdfDoc.Add(new iTextSharp.text.Paragraph(string.Concat(strArray), this.localfontPortCfg));
                 pdfDoc.Add(c);
                 i++;
             }
@@ -118,15 +117,13 @@ namespace LandaRo {
         }
 
         private void printServers(ref iTextSharp.text.Document pdfDoc, int portNum, int deviceCount) {
-            pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srServers, this.localFont12));
-            pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(" ", this.font8));
-            bool serverType = false;
+            pdfDoc.Add(new iTextSharp.text.Paragraph(this.srServers, this.localFont12));
+            pdfDoc.Add(new iTextSharp.text.Paragraph(" ", this.font8));
             int count = 0;
             int i = 0;
             iTextSharp.text.Paragraph[] servers = null;
             while (i <= deviceCount - 1) {
                 if ((devices[portNum, i].types & DHCP_SERVER_TYPE) > 0L) {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -136,11 +133,9 @@ namespace LandaRo {
 
             int j;
             if (count > 0) {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "DHCP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++) {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "DHCP", this.font12));
+                for (j = 1; j <= count; j++) {
+                    pdfDoc.Add(servers[j]);
                 }
             }
 
@@ -150,7 +145,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & POP3_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -159,12 +153,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "POP3", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "POP3", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
 
@@ -174,7 +166,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & SMTP_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -183,12 +174,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "SMTP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "SMTP", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
 
@@ -199,7 +188,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & HTTP_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -208,12 +196,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "HTTP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "HTTP", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -223,7 +209,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & DNS_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -232,12 +217,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "DNS", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "DNS", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
 
@@ -249,7 +232,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & FTP_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -258,12 +240,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "FTP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "FTP", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -274,7 +254,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & GOPHER_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -283,12 +262,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + this.srGopher, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + this.srGopher, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -298,7 +275,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & TFTP_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -307,12 +283,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "TFTP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "TFTP", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -322,7 +296,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & SQL_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -331,12 +304,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "SQL", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "SQL", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -345,7 +316,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & NTP_SERVER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -354,12 +324,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + "NTP", this.font12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + "NTP", this.font12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -370,7 +338,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & VoIP_SIP_SVR_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 2);
@@ -379,12 +346,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.tab4 + this.srVOIP, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.tab4 + this.srVOIP, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -395,7 +360,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & VoIP_DEVICE_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 1);
@@ -404,12 +368,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srVOIPDevices, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.srVOIPDevices, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -421,7 +383,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types >> 1 & PRINTER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 1);
@@ -430,12 +391,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srRouters, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.srRouters, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -447,7 +406,6 @@ namespace LandaRo {
             {
                 if ((devices[portNum, i].types & PRINTER_TYPE) > 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 1);
@@ -456,12 +414,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srPrinters, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.srPrinters, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
             count = 0;
@@ -474,7 +430,6 @@ namespace LandaRo {
             {
                 if (devices[portNum, i].types == 0)
                 {
-                    serverType = true;
                     count++;
                     servers = (iTextSharp.text.Paragraph[])Utils.CopyArray(servers, new iTextSharp.text.Paragraph[count + 1]);
                     servers[count] = this.printServer(portNum, i, 1);
@@ -483,12 +438,10 @@ namespace LandaRo {
             }
             if (count > 0)
             {
-                pdfDoc.Add((iTextSharp.text.IElement)new iTextSharp.text.Paragraph(this.srOthers, this.localFont12));
-                int num2 = 1;
-                int num3 = count;
-                for (j = num2; j <= num3; j++)
+                pdfDoc.Add(new iTextSharp.text.Paragraph(this.srOthers, this.localFont12));
+                for (j = 1; j <= count; j++)
                 {
-                    pdfDoc.Add((iTextSharp.text.IElement)servers[j]);
+                    pdfDoc.Add(servers[j]);
                 }
             }
         }
@@ -497,8 +450,6 @@ namespace LandaRo {
         private void printServersCSV(ref System.IO.StreamWriter CSVDoc, int portNum, int deviceCount)
         {
             CSVDoc.WriteLine("Server Type,MAC,OUI Name,IP Address,Device Name,Tx Frames,Rx Frames");
-            bool serverType = false;
-            int count = 0;
             int i = 0;
 
 
@@ -511,7 +462,6 @@ namespace LandaRo {
                 i++;
             }
 
-            count = 0;
             i = 0;
             while (i <= deviceCount - 1)
             {
@@ -522,7 +472,6 @@ namespace LandaRo {
                 i++;
             }
 
-            count = 0;
             i = 0;
 
             while (i <= deviceCount - 1)
@@ -534,7 +483,6 @@ namespace LandaRo {
                 i++;
             }
 
-            count = 0;
             i = 0;
 
             while (i <= deviceCount - 1)
@@ -545,7 +493,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
 
             while (i <= deviceCount - 1)
@@ -557,7 +504,6 @@ namespace LandaRo {
                 i++;
             }
 
-            count = 0;
             i = 0;
 
 
@@ -569,7 +515,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
 
 
@@ -581,7 +526,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
 
             while (i <= deviceCount - 1)
@@ -592,7 +536,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
 
             while (i <= deviceCount - 1)
@@ -603,7 +546,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
             while (i <= deviceCount - 1)
             {
@@ -613,7 +555,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
 
             i = 0;
 
@@ -625,7 +566,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
             i = 0;
 
 
@@ -637,7 +577,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
 
 
             i = 0;
@@ -650,7 +589,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
 
 
             i = 0;
@@ -663,7 +601,6 @@ namespace LandaRo {
                 }
                 i++;
             }
-            count = 0;
 
             i = 0;
 

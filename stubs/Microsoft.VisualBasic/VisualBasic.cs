@@ -47,19 +47,6 @@ namespace Microsoft.VisualBasic
         }
     }
 
-    public sealed class Conversion
-    {
-        public static int Int(int Number)
-        {
-            return Number;
-        }
-
-        public static long Int(long Number)
-        {
-            return Number;
-        }
-    }
-
     public sealed class Strings
     {
         public static char Chr(int CharCode)
