@@ -17,8 +17,6 @@ namespace LandaRo
 {
     public partial class Form1
     {
-    #region 35_Base_Class
-        //
         public Form1()
         {
             InitializeComponent();
@@ -441,6 +439,5 @@ namespace LandaRo
         private progressDialog transferProgress;
         private uint[] totalTxFrames;
         private uint[] totalRxFrames;
-    #endregion
     }
 }
