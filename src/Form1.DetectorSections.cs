@@ -98,7 +98,7 @@ namespace LandaRo
 			table.SetWidths(widths);
 
 			string strCableStatus;
-			if (linkStatus >= 2)
+			if (linkStatus >= (int)PORT_LINK_STATUS.PORT_LINK_STATUS_LINKED)
 			{
 				if (IsNIC)
 				{
@@ -208,7 +208,7 @@ namespace LandaRo
 
 			string strCableStatus;
 			//Link Connection
-			if (linkStatus >= 2)
+			if (linkStatus >= (int)PORT_LINK_STATUS.PORT_LINK_STATUS_LINKED)
 			{
 				if (IsNIC)
 				{
@@ -600,53 +600,53 @@ namespace LandaRo
 				{
 					table.AddCell(new iTextSharp.text.Phrase("POP3 IP", fontPortCfg));
 					//"POP3 IP
-					table.AddCell(new iTextSharp.text.Phrase(getIPaddress(checked(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 4)), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(getIPaddress(checked(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 4)), fontPortCfg));
 					//"POP3 IP
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srUsername, localfontPortCfg));
 					//"Username:
-					table.AddCell(new iTextSharp.text.Phrase(getString(checked(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 8), 33), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(getString(checked(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 8), 33), fontPortCfg));
 					//USER
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srLogins, localfontPortCfg));
 					//"Logins: 
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 48)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 48)))), fontPortCfg));
 					//LOGINS
 					//Last Connect Result
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + tab4 + srLast, fontPortCfg));
 					//"Last: "
-					table.AddCell(new iTextSharp.text.Phrase(popResults[checked((int)GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 68))))], fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(popResults[checked((int)GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 68))))], fontPortCfg));
 					//*POP LAST CONNECT
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srReceived, localfontPortCfg));
 					//"Received:"
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 52)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 52)))), fontPortCfg));
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srDeleted, localfontPortCfg));
 					//"Deleted:"
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(POP3_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 60)))), fontPortCfg));
 				}
 				//SMTP SERVER
 				for (m = 0; m < numSmtp; m++)
 				{
 					table.AddCell(new iTextSharp.text.Phrase("SMTP IP", fontPortCfg));
 					//"SMTP IP
-					table.AddCell(new iTextSharp.text.Phrase(getIPaddress(checked(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 4)), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(getIPaddress(checked(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 4)), fontPortCfg));
 					//"SMTP IP
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srUsername, localfontPortCfg));
 					//"Username: 
-					table.AddCell(new iTextSharp.text.Phrase(getString(checked(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 8), 33), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(getString(checked(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 8), 33), fontPortCfg));
 					//USER
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srLogins, localfontPortCfg));
 					//"Logins: "
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 48)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 48)))), fontPortCfg));
 					//LOGINS
 					//Last Connect Result
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + tab4 + srLast, localfontPortCfg));
 					//"Last: "
-					table.AddCell(new iTextSharp.text.Phrase(smtpResults[checked((int)GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 68))))], fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(smtpResults[checked((int)GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 68))))], fontPortCfg));
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srSent, localfontPortCfg));
 					//"Sent:"
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 52)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 52)))), fontPortCfg));
 					table.AddCell(new iTextSharp.text.Phrase(tab4 + srFailed, localfontPortCfg));
 					//"Failed:"
-					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * 5 + m * 80 + 60)))), fontPortCfg));
+					table.AddCell(new iTextSharp.text.Phrase(Conversions.ToString(GetUint32(checked((uint)(SMTP_SERVERS_BASE + k * 80 * MAX_EMAIL_SERVERS + m * 80 + 60)))), fontPortCfg));
 				}
 				pdfDoc.Add(table);
 				pdfDoc.Add(lineSeparator);
