@@ -36,76 +36,76 @@ namespace LandaRo
             PdfPTable1.AddCell(new iTextSharp.text.Phrase(srFrameCount, localfontPortCfgBold));
             PdfPTable1.AddCell(new iTextSharp.text.Phrase(srPercentOfFrames, localfontPortCfgBold));
 
-            for (int n_Frame_Level = 0; n_Frame_Level < 32; n_Frame_Level++)
+            for (int protocol = 0; protocol < 32; protocol++)
             {
-                if (GetBool((uint)(PROTOCOL_BASE + n_Frame_Level * 52)) == true)
+                if (GetBool((uint)(PROTOCOL_BASE + protocol * 52)) == true)
                 {
-                    udwTotalFrameCount += getProtocolFrameCount(0, n_Frame_Level, portNum, timePeriod);
+                    udwTotalFrameCount += getProtocolFrameCount(0, protocol, portNum, timePeriod);
                 }
             }
 
-            for (int n_Am_Level = 0; n_Am_Level < 10; n_Am_Level++)
+            for (int level = 0; level < 10; level++)
             {
-                for (int n_Frame_Level = 0; n_Frame_Level < 32; n_Frame_Level++)
+                for (int protocol = 0; protocol < 32; protocol++)
                 {
-                    if (GetBool((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52)) == true)
+                    if (GetBool((uint)(PROTOCOL_BASE + level * 1664 + protocol * 52)) == true)
                     {
-                        switch (n_Am_Level)
+                        switch (level)
                         {
                             case 0:
-                                switch (GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4)))
+                                switch (GetUint32((uint)(PROTOCOL_BASE + level * 1664 + protocol * 52 + 4)))
                                 {
                                     case 0:
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srRFC894, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                         break;
                                     case 1:
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srLLCSTP, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                         break;
                                     case 2:
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srLLCSNAP, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                         break;
                                     case 3:
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("LLC", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                         break;
                                     case 4:
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("VLAN", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                         break;
                                 }
                                 break;
                             case 1:
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4)).ToString(), localfontPortCfg));
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + GetUint32((uint)(PROTOCOL_BASE + level * 1664 + protocol * 52 + 4)).ToString(), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                 break;
                             case 2:
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + getVlanMultiTag(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4), localfontPortCfg));
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(tab4 + getVlanMultiTag(PROTOCOL_BASE + level * 1664 + protocol * 52 + 4), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                 break;
                             case 3:
                                 {
-                                    uint etherType = GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4));
+                                    uint etherType = GetUint32((uint)(PROTOCOL_BASE + level * 1664 + protocol * 52 + 4));
                                     if (etherType == 0x500)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("NETBIOS", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x800)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srIPv4, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
 
                                         for (n_IPv4 = 0; n_IPv4 < 32; n_IPv4++)
                                         {
@@ -171,14 +171,14 @@ namespace LandaRo
                                     else if (etherType == 0x806)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srARP, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x86dd)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase(srIPv6, localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
 
                                         for (n_IPv6 = 0; n_IPv6 < 32; n_IPv6++)
                                         {
@@ -244,74 +244,74 @@ namespace LandaRo
                                     else if (etherType == 0x814c)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("SNMP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x88cc)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("LLDP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x2000)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("CDP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x809b)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("APPLETALK", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x8035)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("RARP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x8863)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPoe(DIS)", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x8864)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPoe(SES)", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x80f3)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("AARP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x880b)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("PPP", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x8137)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("IPX", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else if (etherType == 0x888e)
                                     {
                                         PdfPTable1.AddCell(new iTextSharp.text.Phrase("802.1X", localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     else
                                     {
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(GetUint32((uint)(PROTOCOL_BASE + n_Am_Level * 1664 + n_Frame_Level * 52 + 4)).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(n_Am_Level, n_Frame_Level, portNum, timePeriod).ToString(), localfontPortCfg));
-                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(n_Am_Level, n_Frame_Level, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(GetUint32((uint)(PROTOCOL_BASE + level * 1664 + protocol * 52 + 4)).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getProtocolFrameCount(level, protocol, portNum, timePeriod).ToString(), localfontPortCfg));
+                                        PdfPTable1.AddCell(new iTextSharp.text.Phrase(getFramePercentage(level, protocol, portNum, timePeriod, udwTotalFrameCount), localfontPortCfg));
                                     }
                                     break;
                                 }
